@@ -1,0 +1,66 @@
+// Stands in for the Unity engine's API: UnityEngine.Transform, reduced to the parent/child
+// hierarchy that the project walks (children, GetChild, childCount, parent, SetParent, Find).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public class Transform : Component, IEnumerable
+	{
+		private Transform m_Parent;
+		private readonly List<Transform> m_Children = new List<Transform>();
+
+		internal List<Transform> Children
+		{
+			get { return m_Children; }
+		}
+
+		public Transform parent
+		{
+			get { return m_Parent; }
+			set { SetParent(value); }
+		}
+
+		public void SetParent(Transform newParent)
+		{
+			if (m_Parent != null)
+			{
+				m_Parent.m_Children.Remove(this);
+			}
+			m_Parent = newParent;
+			if (newParent != null)
+			{
+				newParent.m_Children.Add(this);
+			}
+		}
+
+		public int childCount
+		{
+			get { return m_Children.Count; }
+		}
+
+		public Transform GetChild(int index)
+		{
+			return m_Children[index];
+		}
+
+		/// <summary>The direct child with that name, or null.</summary>
+		public Transform Find(string childName)
+		{
+			foreach (Transform child in m_Children)
+			{
+				if (child.gameObject.name == childName)
+				{
+					return child;
+				}
+			}
+			return null;
+		}
+
+		public IEnumerator GetEnumerator()
+		{
+			return new List<Transform>(m_Children).GetEnumerator();
+		}
+	}
+}
