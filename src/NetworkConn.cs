@@ -57,7 +57,7 @@ public class NetworkConn
 		catch (SocketException e)
 		{
 			client.Close();
-			LogError(string.Format("NetworkConn {0}: cannot connect to {1}:{2}: {3}", name, host, port, e.Message));
+			UnityEngine.Debug.LogError(string.Format("NetworkConn {0}: cannot connect to {1}:{2}: {3}", name, host, port, e.Message));
 			return false;
 		}
 		client.NoDelay = true;
@@ -67,7 +67,7 @@ public class NetworkConn
 		m_recvThread.IsBackground = true;
 		m_recvThread.Name = "NetworkConn " + name;
 		m_recvThread.Start(client);
-		Log(string.Format("NetworkConn {0}: connected to {1}:{2}", name, host, port));
+		UnityEngine.Debug.Log(string.Format("NetworkConn {0}: connected to {1}:{2}", name, host, port));
 		return true;
 	}
 
@@ -117,13 +117,13 @@ public class NetworkConn
 	{
 		if (pack == null)
 		{
-			LogError(string.Format("NetworkConn {0}: SendPack with no pack", name));
+			UnityEngine.Debug.LogError(string.Format("NetworkConn {0}: SendPack with no pack", name));
 			return false;
 		}
 		NetworkStream stream = m_stream;
 		if (stream == null || !IsConnected)
 		{
-			LogError(string.Format("NetworkConn {0}: not connected, pack {1} not sent", name, pack.id));
+			UnityEngine.Debug.LogError(string.Format("NetworkConn {0}: not connected, pack {1} not sent", name, pack.id));
 			return false;
 		}
 		byte[] frame = pack.ToFrame();
@@ -139,7 +139,7 @@ public class NetworkConn
 		{
 			if (e is IOException || e is ObjectDisposedException)
 			{
-				LogError(string.Format("NetworkConn {0}: send of pack {1} failed: {2}", name, pack.id, e.Message));
+				UnityEngine.Debug.LogError(string.Format("NetworkConn {0}: send of pack {1} failed: {2}", name, pack.id, e.Message));
 				Close();
 				return false;
 			}
@@ -153,7 +153,7 @@ public class NetworkConn
 	{
 		if (resend == null || resend.pack == null)
 		{
-			LogError(string.Format("NetworkConn {0}: ResendPack with no pack", name));
+			UnityEngine.Debug.LogError(string.Format("NetworkConn {0}: ResendPack with no pack", name));
 			return;
 		}
 		resend.resendCount++;
@@ -225,7 +225,7 @@ public class NetworkConn
 			}
 			else
 			{
-				Log(string.Format("NetworkConn {0}: no handler for pack {1}", name, pack.id));
+				UnityEngine.Debug.LogWarning(string.Format("NetworkConn {0}: no handler for pack {1}", name, pack.id));
 			}
 		}
 		return count;
@@ -244,7 +244,7 @@ public class NetworkConn
 				uint length = Pack.ReadUInt32(header, 0);
 				if (length < 4)
 				{
-					LogError(string.Format("NetworkConn {0}: bad frame length {1}", name, length));
+					UnityEngine.Debug.LogError(string.Format("NetworkConn {0}: bad frame length {1}", name, length));
 					break;
 				}
 				byte[] body = new byte[length - 4];
@@ -263,15 +263,5 @@ public class NetworkConn
 			}
 		}
 		client.Close();
-	}
-
-	private static void Log(string text)
-	{
-		Console.WriteLine(text);
-	}
-
-	private static void LogError(string text)
-	{
-		Console.Error.WriteLine(text);
 	}
 }

@@ -410,7 +410,7 @@ public class USSDKManager : MonoSingleton<USSDKManager>
         Debug.Log("id token received");
 
         USSDKConst.userName = name;
-        USSDKConst.photoUrl = string.Empty;
+        USSDKConst.photoUrl = photo;
         USSDKConst.userId = userid;
         USSDKConst.tokenId = idToken;
         if (onLoginUs != null)

@@ -1,7 +1,8 @@
 // Stands in for the rest of the MSDK Unity plug-in that the game's SDKStaticManager and
 // PlatformPrivilegeManager call: the login record (open id, app id, pf key, access token, area and
-// zone id), location, QQ/WeChat group binding, friend invitation, the data-more query and pay.
-// Each call is logged. The login record is empty until the host fills it (nothing signs in here);
+// zone id), shares to a QQ or WeChat scene (link, photo, group), location, QQ/WeChat group
+// binding, friend invitation, the data-more query and pay. Each call is logged. A scene share is
+// accepted and its result comes back through OnShareNotify, like the friend shares. The login record is empty until the host fills it (nothing signs in here);
 // groups are kept in memory; an invitation is accepted; the data-more query answers no; pay always
 // answers unpaid.
 using System;
@@ -68,6 +69,51 @@ namespace Msdk
 		{
 			Console.WriteLine("[Msdk] WGGetZoneId: {0}", zoneId);
 			return zoneId;
+		}
+
+		public bool WGSendToQQ(eQQScene scene, string title, string desc, string url, string imgUrl)
+		{
+			Console.WriteLine("[Msdk] WGSendToQQ scene={0} title={1} desc={2} url={3} imgUrl={4}", scene, title, desc, url, imgUrl);
+			NotifyShare(ePlatform.ePlatform_QQ, string.Empty);
+			return true;
+		}
+
+		public bool WGSendToQQWithPhoto(eQQScene scene, string imgFilePath)
+		{
+			Console.WriteLine("[Msdk] WGSendToQQWithPhoto scene={0} imgFilePath={1}", scene, imgFilePath);
+			NotifyShare(ePlatform.ePlatform_QQ, string.Empty);
+			return true;
+		}
+
+		public bool WGSendToWeixinWithUrl(eWechatScene scene, string title, string desc, string url, string mediaTagName, string imgUrl, string messageExt)
+		{
+			Console.WriteLine("[Msdk] WGSendToWeixinWithUrl scene={0} title={1} desc={2} url={3} mediaTagName={4} imgUrl={5} messageExt={6}",
+				scene, title, desc, url, mediaTagName, imgUrl, messageExt);
+			NotifyShare(ePlatform.ePlatform_Weixin, messageExt);
+			return true;
+		}
+
+		public bool WGSendToWeixinWithPhoto(eWechatScene scene, string mediaTagName, string imgPath, string messageExt, string messageAction)
+		{
+			Console.WriteLine("[Msdk] WGSendToWeixinWithPhoto scene={0} mediaTagName={1} imgPath={2} messageExt={3} messageAction={4}",
+				scene, mediaTagName, imgPath, messageExt, messageAction);
+			NotifyShare(ePlatform.ePlatform_Weixin, messageExt);
+			return true;
+		}
+
+		/// <summary>Shares to the group bound to the union; an error when no group is bound.</summary>
+		public void WGShareToGroup(string unionId, string title, string desc, string imgUrl, Action<CallbackRet> callback)
+		{
+			Console.WriteLine("[Msdk] WGShareToGroup unionId={0} title={1} desc={2} imgUrl={3}", unionId, title, desc, imgUrl);
+			string groupName;
+			if (boundGroups.TryGetValue(unionId, out groupName))
+			{
+				Answer(callback, eFlag.eFlag_Succ, groupName);
+			}
+			else
+			{
+				Answer(callback, eFlag.eFlag_Error, "not bound");
+			}
 		}
 
 		public void WGGetLocationInfo()

@@ -1,7 +1,7 @@
 // Stands in for the MSDK Unity plug-in (Tencent's sign-in and share SDK for QQ and WeChat):
 // WGPlatform, the entry point of its calls. The platform apps are reported as installed; each send
 // is logged and accepted (returns true), and its result comes back through OnShareNotify as the
-// SDK's share observer would deliver it.
+// SDK's share observer would deliver it. WGOpenUrl logs the page the SDK's browser would open.
 using System;
 
 namespace Msdk
@@ -47,6 +47,14 @@ namespace Msdk
 				fOpenId, title, description, mediaId, messageExt, mediaTagName, msdkExtInfo);
 			NotifyShare(ePlatform.ePlatform_Weixin, msdkExtInfo);
 			return true;
+		}
+
+		/// <summary>
+		/// Opens the url in the SDK's built-in browser.
+		/// </summary>
+		public void WGOpenUrl(string url)
+		{
+			Console.WriteLine("[Msdk] WGOpenUrl {0}", url);
 		}
 
 		private void NotifyShare(ePlatform platform, string extInfo)

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The game's engine-side component: the MonoBehaviour that GameSystem hosts coroutines on.
+/// </summary>
+public class EngineFramework : MonoBehaviour
+{
+}
