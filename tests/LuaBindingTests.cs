@@ -47,4 +47,14 @@ public class LuaBindingTests
 		LuaException e = Assert.Throws<LuaException>(() => mgr.DoString("telnorix.proto.msg.NpcInfo.New(1, 2)"));
 		Assert.Contains("invalid arguments to method", e.Message);
 	}
+
+	[Fact]
+	public void BindingANameTwiceRegistersItOnce()
+	{
+		LuaScriptMgr mgr = LuaTestEnv.Start();
+		mgr.DoString("telnorix.proto.msg.VipInfo.New = nil");
+		LuaBinder.Bind(mgr.L, "telnorix_proto_msg_VipInfo");
+		Assert.Single(LuaBinder.wrapList.FindAll(n => n == "telnorix_proto_msg_VipInfo"));
+		Assert.Equal(new object[] { true }, mgr.DoString("return telnorix.proto.msg.VipInfo.New == nil"));
+	}
 }

@@ -121,6 +121,7 @@ end
 	public LuaScriptMgr()
 	{
 		lua = new Lua();
+		lua.Encoding = System.Text.Encoding.UTF8;
 		L = lua.Handle;
 		Instance = this;
 		lua.LoadString(Boot, "=ulua");
