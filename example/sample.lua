@@ -8,4 +8,4 @@ member.npc_info.npc_name = "coach"
 print("member", member.pos, tostring(member.state), member.npc_info.npc_name)
 print("match type 1 is", tostring(msg.MatchType.IntToEnum(1)))
 print("vip New(1):", pcall(msg.VipInfo.New, 1))
-print("platform QQ:", PlatformPrivilegeManager.PLATFORM_QQ)
+print("platform QQ:", PlatformPrivilegeManager.QQ_PLATFORM)

@@ -83,17 +83,18 @@ public class SDKStaticManager
 	}
 
 	/// <summary>
-	/// Renders the camera and keeps the area (x, y, width, height in pixels) as a PNG in the picture
-	/// cache; returns its path, or an empty string when there is no camera or no area.
+	/// Renders the camera at screen size and keeps the area (x, y, width, height in pixels) as a PNG
+	/// in the picture cache; returns its path, or an empty string when there is no camera or the
+	/// area is not on the screen.
 	/// </summary>
 	public static string ScreenShotArea(Camera camera, float x, float y, float width, float height)
 	{
-		if (camera == null || width < 1 || height < 1)
+		if (camera == null || x < 0 || y < 0 || width < 1 || height < 1 || x + width > SCREEN_WIDTH || y + height > SCREEN_HEIGHT)
 		{
-			Debug.LogError("SDKStaticManager.ScreenShotArea: no camera or no area");
+			Debug.LogError(string.Format("SDKStaticManager.ScreenShotArea: no camera or ({0}, {1}, {2}, {3}) is not on the screen", x, y, width, height));
 			return string.Empty;
 		}
-		RenderTexture target = new RenderTexture((int)(x + width), (int)(y + height), 24);
+		RenderTexture target = new RenderTexture(SCREEN_WIDTH, SCREEN_HEIGHT, 24);
 		camera.targetTexture = target;
 		camera.Render();
 		camera.targetTexture = null;
@@ -101,6 +102,7 @@ public class SDKStaticManager
 		return SavePicture(tex, "screenshot_area");
 	}
 
+	/// <summary>The screen size screenshots are taken at.</summary>
 	private const int SCREEN_WIDTH = 1280;
 	private const int SCREEN_HEIGHT = 720;
 

@@ -1,10 +1,11 @@
 // Stands in for the game's servers (the platform server and the game server): listens on
 // 127.0.0.1, reads each pack the client sends (frame: 4-byte big-endian length of the rest,
-// 4-byte big-endian message id, protobuf body), prints its message id and size, keeps it so a
+// 4-byte big-endian message id, protobuf body), prints its message id, size and fields, keeps it so a
 // test can read what the client sent, and sends the same pack back to the client.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -125,6 +126,68 @@ namespace GameServer
 			}
 		}
 
+		// The body's protobuf fields, read from the wire format alone: number=value, a length-delimited
+		// field as text when it is printable, else as its size.
+		private static string DescribeFields(byte[] body)
+		{
+			System.Text.StringBuilder text = new System.Text.StringBuilder();
+			int pos = 0;
+			try
+			{
+				while (pos < body.Length)
+				{
+					ulong key = ReadVarint(body, ref pos);
+					string value;
+					switch (key & 7)
+					{
+						case 0:
+							value = ReadVarint(body, ref pos).ToString();
+							break;
+						case 1:
+							value = BitConverter.ToUInt64(body, pos).ToString();
+							pos += 8;
+							break;
+						case 2:
+							int length = (int)ReadVarint(body, ref pos);
+							string s = System.Text.Encoding.UTF8.GetString(body, pos, length);
+							value = s.IndexOf('\uFFFD') < 0 && !s.Any(char.IsControl) ? "\"" + s + "\"" : "<" + length + " bytes>";
+							pos += length;
+							break;
+						case 5:
+							value = BitConverter.ToUInt32(body, pos).ToString();
+							pos += 4;
+							break;
+						default:
+							return text + " (unreadable field type " + (key & 7) + ")";
+					}
+					text.Append(" ").Append(key >> 3).Append("=").Append(value);
+				}
+			}
+			catch (ArgumentException)
+			{
+				return text + " (cut short)";
+			}
+			return text.Length == 0 ? "" : ", fields:" + text;
+		}
+
+		private static ulong ReadVarint(byte[] data, ref int pos)
+		{
+			ulong value = 0;
+			for (int shift = 0; ; shift += 7)
+			{
+				if (pos >= data.Length)
+				{
+					throw new ArgumentException("varint cut short");
+				}
+				byte b = data[pos++];
+				value |= (ulong)(b & 0x7f) << shift;
+				if (b < 0x80)
+				{
+					return value;
+				}
+			}
+		}
+
 		private void ClientLoop(object state)
 		{
 			TcpClient client = (TcpClient)state;
@@ -144,7 +207,7 @@ namespace GameServer
 					byte[] body = new byte[length - 4];
 					stream.ReadExactly(body, 0, body.Length);
 					uint id = ReadUInt32(header, 4);
-					Console.WriteLine("[GameServer] received pack: message id " + id + ", " + body.Length + " bytes");
+					Console.WriteLine("[GameServer] received pack: message id " + id + ", " + body.Length + " bytes" + DescribeFields(body));
 					lock (m_received)
 					{
 						m_received.Add(new ReceivedPack { Id = id, Body = body });
