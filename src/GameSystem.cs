@@ -15,7 +15,6 @@ public class GameSystem
 	public NetworkManager mNetworkManager = new NetworkManager();
 	public VipPrivilegeConfig VipPrivilegeConfig;
 	public MonoBehaviour mEngineFramework;
-	public GameSettings gameSettings;
 
 	public static GameSystem Instance
 	{
@@ -41,7 +40,7 @@ public class GameSystem
 		Object.DontDestroyOnLoad(framework);
 		mEngineFramework = framework.AddComponent<EngineFramework>();
 
-		gameSettings = Resources.Load<GameSettings>("Settings/GameSettings");
+		GameSettings gameSettings = Resources.Load<GameSettings>("Settings/GameSettings");
 		if (gameSettings != null)
 		{
 			mNetworkManager.m_serverHost = gameSettings.ServerHost;

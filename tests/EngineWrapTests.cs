@@ -67,7 +67,7 @@ public class EngineWrapTests
 	public void MaterialRenderQueueIsSetAndReadFromLua()
 	{
 		LuaScriptMgr mgr = LuaTestEnv.Start();
-		Material material = new Material(Shader.Find("Unlit/Texture"));
+		Material material = new Material();
 		SetGlobals(mgr, "material", material);
 		object[] r = mgr.DoString(@"
 			local before = material.renderQueue

@@ -1,5 +1,5 @@
 // Stands in for the NGUI UI plug-in: UIEventListener, the component that hands a GameObject's
-// UI events (delivered as the engine messages OnClick, OnPress, OnDrag) to delegates.
+// UI events (delivered as engine messages, such as OnClick) to delegates.
 using UnityEngine;
 
 public class UIEventListener : MonoBehaviour
@@ -9,30 +9,12 @@ public class UIEventListener : MonoBehaviour
 	public delegate void VectorDelegate(GameObject go, Vector2 delta);
 
 	public VoidDelegate onClick;
-	public BoolDelegate onPress;
-	public VectorDelegate onDrag;
 
 	private void OnClick()
 	{
 		if (onClick != null)
 		{
 			onClick(gameObject);
-		}
-	}
-
-	private void OnPress(bool isPressed)
-	{
-		if (onPress != null)
-		{
-			onPress(gameObject, isPressed);
-		}
-	}
-
-	private void OnDrag(Vector2 delta)
-	{
-		if (onDrag != null)
-		{
-			onDrag(gameObject, delta);
 		}
 	}
 

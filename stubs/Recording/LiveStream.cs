@@ -8,8 +8,6 @@ namespace Recording
 	{
 		public static bool IsLive { get; private set; }
 
-		public static bool DanmakuEnabled { get; private set; }
-
 		public static void Enter()
 		{
 			IsLive = true;
@@ -18,7 +16,6 @@ namespace Recording
 
 		public static void SetDanmakuEnabled(bool enable)
 		{
-			DanmakuEnabled = enable;
 			Console.WriteLine("[Live] danmaku {0}", enable ? "on" : "off");
 		}
 	}

@@ -1,5 +1,5 @@
-// Stands in for the Unity engine's API: Application (quit request and the writable folders,
-// which lie under the system temp folder) and Time (the time scale).
+// Stands in for the Unity engine's API: Application (quit request and the cache folder,
+// which lies under the system temp folder) and Time (the time scale).
 using System;
 using System.IO;
 
@@ -16,21 +16,14 @@ namespace UnityEngine
 			Debug.Log("Application.Quit requested");
 		}
 
-		public static string persistentDataPath
-		{
-			get { return Folder("persistent"); }
-		}
-
 		public static string temporaryCachePath
 		{
-			get { return Folder("cache"); }
-		}
-
-		private static string Folder(string leaf)
-		{
-			string path = Path.Combine(Path.GetTempPath(), "game-client", leaf);
-			Directory.CreateDirectory(path);
-			return path;
+			get
+			{
+				string path = Path.Combine(Path.GetTempPath(), "game-client", "cache");
+				Directory.CreateDirectory(path);
+				return path;
+			}
 		}
 	}
 

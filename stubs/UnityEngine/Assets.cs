@@ -1,5 +1,5 @@
 // Stands in for the Unity engine's API: the asset and renderer types the project touches
-// (ScriptableObject, Shader, Material, Texture, Texture2D, RenderTexture, Camera, Profiler).
+// (ScriptableObject, Material, Texture, Texture2D, RenderTexture, Camera, Profiler).
 // Nothing is drawn: a texture is a blank placeholder of its size, a camera renders blank pixels.
 using System;
 using System.IO;
@@ -12,49 +12,15 @@ namespace UnityEngine
 	{
 	}
 
-	public sealed class Shader : Object
-	{
-		private Shader(string name)
-		{
-			this.name = name;
-		}
-
-		/// <summary>The queue the shader draws in; 2000 is Unity's "Geometry" queue.</summary>
-		public int renderQueue
-		{
-			get { return 2000; }
-		}
-
-		public static Shader Find(string name)
-		{
-			return new Shader(name);
-		}
-	}
-
 	public class Material : Object
 	{
-		private readonly Shader m_Shader;
-		private int m_CustomRenderQueue = -1;
+		private int m_RenderQueue = 2000;
 
-		public Material(Shader shader)
-		{
-			m_Shader = shader;
-			name = shader == null ? string.Empty : shader.name;
-		}
-
-		public Shader shader
-		{
-			get { return m_Shader; }
-		}
-
-		/// <summary>
-		/// The queue the material draws in: the shader's own until set; setting -1 goes back to
-		/// the shader's.
-		/// </summary>
+		/// <summary>The queue the material draws in; 2000 is Unity's "Geometry" queue.</summary>
 		public int renderQueue
 		{
-			get { return m_CustomRenderQueue >= 0 || m_Shader == null ? m_CustomRenderQueue : m_Shader.renderQueue; }
-			set { m_CustomRenderQueue = value; }
+			get { return m_RenderQueue; }
+			set { m_RenderQueue = value; }
 		}
 	}
 

@@ -81,13 +81,6 @@ namespace UnityEngine
 
 	public class Behaviour : Component
 	{
-		private bool m_Enabled = true;
-
-		public bool enabled
-		{
-			get { return m_Enabled; }
-			set { m_Enabled = value; }
-		}
 	}
 
 	public class MonoBehaviour : Behaviour

@@ -47,15 +47,5 @@ namespace UnityEngine
 		{
 			s_Values[key] = value;
 		}
-
-		public static bool HasKey(string key)
-		{
-			return s_Values.ContainsKey(key);
-		}
-
-		public static void DeleteKey(string key)
-		{
-			s_Values.Remove(key);
-		}
 	}
 }

@@ -18,19 +18,11 @@ namespace UnityEngine.SceneManagement
 		{
 			get { return m_Name; }
 		}
-
-		public bool isLoaded
-		{
-			get { return m_Name != null; }
-		}
 	}
 
 	public static class SceneManager
 	{
 		private static Scene s_Active;
-
-		/// <summary>Raised when a scene has loaded, with the scene.</summary>
-		public static event Action<Scene> sceneLoaded;
 
 		public static Scene GetActiveScene()
 		{
@@ -45,11 +37,6 @@ namespace UnityEngine.SceneManagement
 				return;
 			}
 			s_Active = new Scene(sceneName);
-			Action<Scene> handler = sceneLoaded;
-			if (handler != null)
-			{
-				handler(s_Active);
-			}
 		}
 
 		/// <summary>The finished load, or null (with an error logged) when the name is empty.</summary>

@@ -1,6 +1,6 @@
 // Stands in for the cloud voice-chat SDK (team voice rooms, microphone, speaker, room members'
 // voice states): each call is logged and answered at once, as the SDK would with a good network.
-// Member states arrive only through ReportMemberState, which does the native callback's part.
+// No member ever speaks, so no member state arrives.
 using System;
 
 namespace CloudVoice
@@ -20,10 +20,6 @@ namespace CloudVoice
 
 		/// <summary>The room joined, null when in none.</summary>
 		public static string RoomName { get; private set; }
-
-		public static bool MicEnabled { get; private set; }
-
-		public static bool SpeakerEnabled { get; private set; }
 
 		/// <summary>A room member's voice state changed: (member id, state).</summary>
 		public static event Action<int, int> OnMemberStateChanged;
@@ -72,24 +68,12 @@ namespace CloudVoice
 
 		public static void SetMic(bool enable)
 		{
-			MicEnabled = enable;
 			Console.WriteLine("[Voice] microphone {0}", enable ? "on" : "off");
 		}
 
 		public static void SetSpeaker(bool enable)
 		{
-			SpeakerEnabled = enable;
 			Console.WriteLine("[Voice] speaker {0}", enable ? "on" : "off");
-		}
-
-		/// <summary>Delivers the SDK's member-state callback (the native side's part).</summary>
-		public static void ReportMemberState(int memberId, int state)
-		{
-			Console.WriteLine("[Voice] member {0} state {1}", memberId, state);
-			if (OnMemberStateChanged != null)
-			{
-				OnMemberStateChanged(memberId, state);
-			}
 		}
 	}
 }
