@@ -108,9 +108,6 @@ public static class LuaBinder
             // nothing and fall through silently.
             switch (index)
             {
-                // The key ends in "WrapWrap", so the caller must pass
-                // "ActiveConfigKeyValuePairWrap", with "Wrap" already in the name.
-                // Same double suffix: the caller passes "ActivityConfigMsgKeyValueWrap".
                 case 25: AttrNameDataListWrap.Register(L); break;
                 case 39: BadgeRecommendBaseConfigWrap.Register(L); break;
                 case 40: BadgeRecommendConfigWrap.Register(L); break;
@@ -155,8 +152,6 @@ public static class LuaBinder
                 case 392: SceneInfoConfigWrap.Register(L); break;
                 case 393: SceneManagerWrap.Register(L); break;
                 case 398: SDKStaticManagerWrap.Register(L); break;
-                // The key is lowercase "stringWrap", so the caller must pass "string"; "String"
-                // finds no entry.
                 case 463: TweenNumberWrap.Register(L); break;
                 case 526: VoteActivityWrap.Register(L); break;
                 // Entries 529 to 537 sit after the alphabetical run. New bindings take the next
