@@ -247,12 +247,12 @@ public static partial class LuaHelper
 	/// </summary>
 	public static LuaTable ParseAttrTable(string attrTableStr)
 	{
-		return LuaConfigMgr.ToLuaTable(ParseAttrs(attrTableStr));
+		return LuaConfigMgr.ToLuaTable(ParseAttrs(attrTableStr, new Dictionary<uint, uint>()));
 	}
 
-	private static Dictionary<uint, uint> ParseAttrs(string text)
+	// Adds each id:value of the text to attrs, and gives attrs.
+	private static Dictionary<uint, uint> ParseAttrs(string text, Dictionary<uint, uint> attrs)
 	{
-		Dictionary<uint, uint> attrs = new Dictionary<uint, uint>();
 		foreach (string entry in text.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
 		{
 			string[] pair = entry.Split(':');
@@ -294,7 +294,7 @@ public static partial class LuaHelper
 	/// <summary>Whether the game has no head portraits for the player to choose.</summary>
 	public static bool IsNoPlayerIcon()
 	{
-		return ConfigBase.ReadTable(CoreConst.DIR_XML_PLAYICONICONCONFIG).Count == 0;
+		return Rows(CoreConst.DIR_XML_PLAYICONICONCONFIG).Count == 0;
 	}
 
 	private static uint StoreChannel()
@@ -721,10 +721,10 @@ public static partial class LuaHelper
 		data.roleId = role.id;
 		foreach (Dictionary<string, string> badge in BookBadges(book))
 		{
-			AddAttrs(data.attrs, Field(badge, "addn_attr"));
+			ParseAttrs(Field(badge, "addn_attr"), data.attrs);
 			if (Field(badge, "spec_unlock") == ingameType.ToString())
 			{
-				AddAttrs(data.attrs, Field(badge, "spec_attr"));
+				ParseAttrs(Field(badge, "spec_attr"), data.attrs);
 			}
 		}
 		return data;
@@ -750,23 +750,13 @@ public static partial class LuaHelper
 	// The rows of the book's badges (an empty slot, 0, has none).
 	private static List<Dictionary<string, string>> BookBadges(BadgeBook book)
 	{
-		return ConfigBase.ReadTable(CoreConst.DIR_XML_BADGE_ATTRIBUTE).FindAll(row => book.badges.Contains(uint.Parse(row["id"])));
+		return Rows(CoreConst.DIR_XML_BADGE_ATTRIBUTE).FindAll(row => book.badges.Contains(uint.Parse(row["id"])));
 	}
 
 	private static string Field(Dictionary<string, string> row, string name)
 	{
 		string value;
 		return row.TryGetValue(name, out value) ? value : string.Empty;
-	}
-
-	private static void AddAttrs(Dictionary<uint, uint> attrs, string text)
-	{
-		foreach (KeyValuePair<uint, uint> attr in ParseAttrs(text))
-		{
-			uint value;
-			attrs.TryGetValue(attr.Key, out value);
-			attrs[attr.Key] = value + attr.Value;
-		}
 	}
 
 	/// <summary>
