@@ -18,36 +18,59 @@ public static class ExampleHost
 		new GameObject("USSDKManager").AddComponent<USSDKManager>();
 		LuaScriptMgr mgr = StartLua();
 		int rc = 0;
-		for (int i = 0; i < args.Length && rc == 0; i++)
+		for (int i = 0; i < args.Length; i++)
 		{
 			try
 			{
 				if (args[i] == "--send" && i + 3 < args.Length)
 				{
 					// What UnitySendMessage does for a native SDK callback.
-					GameObject.Find(args[i + 1]).SendMessage(args[i + 2], args[i + 3]);
 					i += 3;
+					GameObject.Find(args[i - 2]).SendMessage(args[i - 1], args[i]);
 				}
 				else
 				{
 					mgr.DoFile(args[i]);
 				}
 			}
-			catch (LuaException e)
+			catch (Exception e)
 			{
-				Console.Error.WriteLine("lua error: " + e.Message);
-				rc = 1;
+				rc = LogException(e);
 			}
-			// A few frames of the frame loop: answers that come back from the server reach their handlers.
-			for (int frame = 0; frame < 10; frame++)
-			{
-				System.Threading.Thread.Sleep(20);
-				GameSystem.Instance.mNetworkManager.Update();
-			}
+			rc |= RunFrames(10);
 		}
 		GameSystem.Instance.mNetworkManager.Close();
 		server.Stop();
 		return rc;
+	}
+
+	/// <summary>
+	/// A few frames of the frame loop: answers that come back from the server reach their handlers.
+	/// As on the engine, an exception in a frame is logged and the next frame goes on; gives 1 if
+	/// one was thrown, else 0.
+	/// </summary>
+	public static int RunFrames(int frames)
+	{
+		int rc = 0;
+		for (int frame = 0; frame < frames; frame++)
+		{
+			System.Threading.Thread.Sleep(20);
+			try
+			{
+				GameSystem.Instance.mNetworkManager.Update();
+			}
+			catch (Exception e)
+			{
+				rc = LogException(e);
+			}
+		}
+		return rc;
+	}
+
+	private static int LogException(Exception e)
+	{
+		Debug.LogError(e.GetType().Name + ": " + e.Message);
+		return 1;
 	}
 
 	/// <summary>Creates the Lua state and binds every Wrap class that the game's assembly holds.</summary>

@@ -75,6 +75,33 @@ public class LuaHelperTests
 		}
 	}
 
+	[Fact]
+	public void FrameLoopLogsAFailingHandlerAndGoesOnWithTheNextPack()
+	{
+		LuaScriptMgr mgr = LuaTestEnv.Start();
+		GameServerStandIn server = new GameServerStandIn(0);
+		server.Start();
+		NetworkManager network = GameSystem.Instance.mNetworkManager;
+		try
+		{
+			Assert.True(network.Connect("127.0.0.1", server.Port));
+			mgr.DoString(@"
+				LuaHelper.RegisterPlatMsgHandler(79, function(bytes) error('bad handler') end, 'Shop')
+				LuaHelper.RegisterPlatMsgHandler(80, function(bytes) handled = bytes end, 'Shop')
+				LuaHelper.SendPlatMsgFromLua(79, 'x')
+				LuaHelper.SendPlatMsgFromLua(80, 'y')");
+			Assert.True(server.WaitForPacks(2, 5000));
+			Assert.Equal(1, ExampleHost.RunFrames(10));
+			Assert.Equal("y", mgr.DoString("return handled")[0]);
+		}
+		finally
+		{
+			network.Close();
+			server.Stop();
+			mgr.Destroy();
+		}
+	}
+
 	// Hands the received packs to their handlers until Lua has the answers wanted or a second
 	// passed; gives how many answers Lua has then.
 	static object Pump(LuaScriptMgr mgr, NetworkManager network, int wanted)
