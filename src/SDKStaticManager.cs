@@ -78,7 +78,9 @@ public class SDKStaticManager
 	/// <summary>A screenshot of the whole screen as a PNG in the picture cache; func gets its path.</summary>
 	public static void Screenshot(LuaFunction func)
 	{
-		Texture2D tex = new Texture2D(SCREEN_WIDTH, SCREEN_HEIGHT);
+		Texture2D tex = new Texture2D(Screen.width, Screen.height);
+		tex.ReadPixels(new Rect(0, 0, Screen.width, Screen.height), 0, 0);
+		tex.Apply();
 		CallLua(func, SavePicture(tex, "screenshot"));
 	}
 
@@ -89,22 +91,25 @@ public class SDKStaticManager
 	/// </summary>
 	public static string ScreenShotArea(Camera camera, float x, float y, float width, float height)
 	{
-		if (camera == null || x < 0 || y < 0 || width < 1 || height < 1 || x + width > SCREEN_WIDTH || y + height > SCREEN_HEIGHT)
+		if (camera == null || x < 0 || y < 0 || width < 1 || height < 1 || x + width > Screen.width || y + height > Screen.height)
 		{
 			Debug.LogError(string.Format("SDKStaticManager.ScreenShotArea: no camera or ({0}, {1}, {2}, {3}) is not on the screen", x, y, width, height));
 			return string.Empty;
 		}
-		RenderTexture target = new RenderTexture(SCREEN_WIDTH, SCREEN_HEIGHT, 24);
+		RenderTexture target = new RenderTexture(Screen.width, Screen.height, 24);
+		RenderTexture cameraTarget = camera.targetTexture;
+		RenderTexture active = RenderTexture.active;
 		camera.targetTexture = target;
 		camera.Render();
-		camera.targetTexture = null;
+		RenderTexture.active = target;
 		Texture2D tex = new Texture2D((int)width, (int)height);
+		tex.ReadPixels(new Rect(x, y, width, height), 0, 0);
+		tex.Apply();
+		RenderTexture.active = active;
+		camera.targetTexture = cameraTarget;
+		target.Release();
 		return SavePicture(tex, "screenshot_area");
 	}
-
-	/// <summary>The screen size screenshots are taken at.</summary>
-	private const int SCREEN_WIDTH = 1280;
-	private const int SCREEN_HEIGHT = 720;
 
 	private static string SavePicture(Texture2D tex, string name)
 	{

@@ -1,6 +1,7 @@
 // Stands in for the Unity engine's API: the asset and renderer types the project touches
-// (ScriptableObject, Material, Texture, Texture2D, RenderTexture, Camera, Profiler).
-// Nothing is drawn: a texture is a blank placeholder of its size, a camera renders blank pixels.
+// (ScriptableObject, Material, Texture, Texture2D, RenderTexture, Camera, Screen, Rect, Profiler).
+// Nothing is drawn: a texture is a blank placeholder of its size, a camera renders blank pixels,
+// and so pixels read from the screen or a render texture are blank.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -48,6 +49,16 @@ namespace UnityEngine
 		{
 			this.width = width;
 			this.height = height;
+		}
+
+		/// <summary>Reads the area of the active render target (the screen when none is active) into the
+		/// texture at (destX, destY); what it reads is blank.</summary>
+		public void ReadPixels(Rect source, int destX, int destY)
+		{
+		}
+
+		public void Apply()
+		{
 		}
 
 		/// <summary>The texture as a PNG file: its size, every pixel blank (transparent black).</summary>
@@ -116,6 +127,43 @@ namespace UnityEngine
 	{
 		public RenderTexture(int width, int height, int depth)
 		{
+			this.width = width;
+			this.height = height;
+		}
+
+		/// <summary>The render target that ReadPixels reads from; null is the screen.</summary>
+		public static RenderTexture active { get; set; }
+
+		public void Release()
+		{
+		}
+	}
+
+	/// <summary>The screen the game draws on: 1280 by 720 pixels.</summary>
+	public static class Screen
+	{
+		public static int width
+		{
+			get { return 1280; }
+		}
+
+		public static int height
+		{
+			get { return 720; }
+		}
+	}
+
+	public struct Rect
+	{
+		public float x;
+		public float y;
+		public float width;
+		public float height;
+
+		public Rect(float x, float y, float width, float height)
+		{
+			this.x = x;
+			this.y = y;
 			this.width = width;
 			this.height = height;
 		}
