@@ -57,4 +57,17 @@ public class LuaBindingTests
 		Assert.Single(LuaBinder.wrapList.FindAll(n => n == "telnorix_proto_msg_VipInfo"));
 		Assert.Equal(new object[] { true }, mgr.DoString("return telnorix.proto.msg.VipInfo.New == nil"));
 	}
+
+	[Fact]
+	public void ObjectsWithoutAWrapServeTheirMembers()
+	{
+		LuaScriptMgr mgr = LuaTestEnv.Start();
+		object[] r = mgr.DoString(@"
+			local conds = MatchCustomMsg.New().conds
+			conds:Add(3)
+			local ok, e = pcall(function() return conds.Nope end)
+			return conds.Count, conds[0], SDKStaticManager.GetShareResRandom(2).type, ok, e");
+		Assert.Equal(new object[] { 1.0, 3.0, 2.0, false }, new[] { r[0], r[1], r[2], r[3] });
+		Assert.EndsWith("unknown member name Nope", (string)r[4]);
+	}
 }

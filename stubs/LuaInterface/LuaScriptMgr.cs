@@ -1,10 +1,12 @@
 // Stands in for the uLua plug-in's LuaScriptMgr, LuaMethod and LuaField (global namespace, as the
 // Wrap classes name them), written from what the Wrap classes call. Every Lua operation is handed
 // on to the KeraLua package. C# objects travel into Lua as userdata that carry an id; the type's
-// library table, made by RegisterLib, is their metatable.
+// library table, made by RegisterLib, is their metatable. Objects of a type without a library reach
+// their public members by reflection, as uLua's LuaInterface layer serves them.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using KeraLua;
 using LuaInterface;
@@ -117,6 +119,7 @@ end
 	static readonly List<LuaCSFunction> functions = new List<LuaCSFunction>();
 	static readonly Dictionary<LuaCSFunction, int> functionIds = new Dictionary<LuaCSFunction, int>();
 	static readonly KeraLua.LuaFunction dispatch = Dispatch;
+	static readonly Dictionary<string, LuaCSFunction> methods = new Dictionary<string, LuaCSFunction>();
 
 	public LuaScriptMgr()
 	{
@@ -131,6 +134,8 @@ end
 		SetRaw(lua, "__gc", Collect);
 		SetRaw(lua, "__tostring", ToStringMeta);
 		SetRaw(lua, "__eq", EqualsMeta);
+		SetRaw(lua, "__index", IndexMeta);
+		SetRaw(lua, "__newindex", NewIndexMeta);
 		lua.Pop(1);
 	}
 
@@ -266,6 +271,82 @@ end
 		return 1;
 	}
 
+	// obj[number] is the indexer; obj.name a public field or property, or a method called as obj:name(...).
+	static int IndexMeta(IntPtr L)
+	{
+		Lua lua = Lua.FromIntPtr(L);
+		if (lua.Type(2) == LuaType.Number)
+		{
+			return Invoke(L, "get_Item");
+		}
+		object o = GetLuaObject(L, 1);
+		string name = lua.ToString(2, false);
+		FieldInfo f = o.GetType().GetField(name);
+		PropertyInfo p = o.GetType().GetProperty(name);
+		if (f != null || p != null)
+		{
+			Push(L, f != null ? f.GetValue(o) : p.GetValue(o));
+		}
+		else if (Array.Exists(o.GetType().GetMethods(), m => m.Name == name))
+		{
+			LuaCSFunction func;
+			lock (sync)
+			{
+				if (!methods.TryGetValue(name, out func))
+				{
+					func = methods[name] = L1 => Invoke(L1, name);
+				}
+			}
+			PushFunction(L, func);
+		}
+		else
+		{
+			LuaDLL.luaL_error(L, "unknown member name " + name);
+		}
+		return 1;
+	}
+
+	static int NewIndexMeta(IntPtr L)
+	{
+		object o = GetLuaObject(L, 1);
+		string name = Lua.FromIntPtr(L).ToString(2, false);
+		FieldInfo f = o.GetType().GetField(name);
+		PropertyInfo p = o.GetType().GetProperty(name);
+		if (f != null)
+		{
+			f.SetValue(o, GetNetObject(L, 3, f.FieldType));
+		}
+		else if (p != null)
+		{
+			p.SetValue(o, GetNetObject(L, 3, p.PropertyType));
+		}
+		else
+		{
+			LuaDLL.luaL_error(L, "unknown member name " + name);
+		}
+		return 0;
+	}
+
+	// Calls the object's public method of that name whose parameter count matches the arguments after it.
+	static int Invoke(IntPtr L, string name)
+	{
+		object o = GetNetObjectSelf(L, 1, name);
+		int n = LuaDLL.lua_gettop(L) - 1;
+		MethodInfo m = Array.Find(o.GetType().GetMethods(), x => x.Name == name && x.GetParameters().Length == n);
+		if (m == null)
+		{
+			LuaDLL.luaL_error(L, string.Format("no overload of {0} takes '{1}' arguments", name, n));
+		}
+		ParameterInfo[] ps = m.GetParameters();
+		object[] args = new object[n];
+		for (int i = 0; i < n; i++)
+		{
+			args[i] = GetNetObject(L, i + 2, ps[i].ParameterType);
+		}
+		Push(L, m.Invoke(o, BindingFlags.DoNotWrapExceptions, null, args, null));
+		return 1;
+	}
+
 	static string TypeKey(Type t)
 	{
 		return t.FullName ?? t.Name;
@@ -364,7 +445,11 @@ end
 		{
 			lua.PushInteger(Convert.ToInt64(o));
 		}
-		else if (o is ulong || o is float || o is double || o is decimal)
+		else if (o is ulong)
+		{
+			lua.PushInteger((long)(ulong)o);
+		}
+		else if (o is float || o is double || o is decimal)
 		{
 			lua.PushNumber(Convert.ToDouble(o));
 		}
