@@ -16,12 +16,15 @@ using System.Xml;
 public class ConfigBase
 {
 	/// <summary>
-	/// The configs whose table has a name of its own in CoreConst.
+	/// The configs and row types whose table has a name of its own in CoreConst.
 	/// </summary>
 	private static readonly Dictionary<string, string> coreConstTables = new Dictionary<string, string>
 	{
 		{ "SceneInfoConfig", CoreConst.DIR_XML_SCENE },
+		{ "SceneData", CoreConst.DIR_XML_SCENE },
+		{ "AttrNameData", CoreConst.DIR_XML_ATTRNAME },
 		{ "PlayerIconConfig", CoreConst.DIR_XML_PLAYICONICONCONFIG },
+		{ "PlayerIconData", CoreConst.DIR_XML_PLAYICONICONCONFIG },
 		{ "BadgeAttrConfig", CoreConst.DIR_XML_BADGE_ATTRIBUTE },
 		{ "QualifyingDayAwardsConfig", CoreConst.DIR_XML_QUALIFYING_DAYWARDS },
 		{ "QualifyingRobotConfig", CoreConst.DIR_XML_QUALIFYING_ROBOT },

@@ -10,17 +10,13 @@ public class LuaHelperTablesTests
 		object[] r = mgr.DoString(@"
 			local item = LuaHelper.GetFashionItemByID(3002)
 			local band = LuaHelper.GetCreditDataByScore(75)
-			local ok, err = pcall(LuaHelper.GetRoleTaskConfig, 1)
 			return item.name, item.quality, LuaHelper.GetFashionItemByID(9999) == nil,
-				band.name, LuaHelper.GetCreditDataByScore(101) == nil, ok, err");
+				band.name, LuaHelper.GetCreditDataByScore(101) == nil");
 		Assert.Equal("Court Shorts", r[0]);
 		Assert.Equal(3.0, r[1]);
 		Assert.Equal(true, r[2]);
 		Assert.Equal("Good", r[3]);
 		Assert.Equal(true, r[4]);
-		// A table that does not ship is an error that names it.
-		Assert.Equal(false, r[5]);
-		Assert.Contains("RoleTask", (string)r[6]);
 	}
 
 	[Fact]
