@@ -141,7 +141,7 @@ public static partial class LuaHelper
 	/// <summary>The badges by group: group to the array of its badges.</summary>
 	public static LuaTable GetBadgeGroup()
 	{
-		return Index(CoreConst.DIR_XML_BADGE_ATTRIBUTE, "group", true);
+		return Index(CoreConst.DIR_XML_BADGE_ATTRIBUTE, "groupid", true);
 	}
 
 	/// <summary>The credit band (min_score to max_score) the score lies in.</summary>

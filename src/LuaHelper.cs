@@ -739,7 +739,7 @@ public static partial class LuaHelper
 		Dictionary<uint, uint> levels = new Dictionary<uint, uint>();
 		foreach (Dictionary<string, string> badge in BookBadges(book))
 		{
-			uint group = uint.Parse(Field(badge, "group"));
+			uint group = uint.Parse(Field(badge, "groupid"));
 			uint level;
 			levels.TryGetValue(group, out level);
 			levels[group] = Math.Max(level, uint.Parse(Field(badge, "level")));
