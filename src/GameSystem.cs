@@ -6,7 +6,7 @@ using UnityEngine;
 /// The game's root object, made once at start (Init, or the first use of Instance): it loads the
 /// game's settings and configs, holds the server connections and the component that runs
 /// coroutines, and passes the platform SDK's share results on to ShareManager.
-/// The connections open with mNetworkManager.Connect() (the address from the game's settings).
+/// The connections open with mNetworkManager.Connect (the address from the game's settings).
 /// </summary>
 public class GameSystem
 {

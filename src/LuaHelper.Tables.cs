@@ -239,8 +239,8 @@ public static partial class LuaHelper
 	}
 
 	/// <summary>
-	/// Loads the flash sale store's table, so that a missing or broken table shows at once; the
-	/// first commit gives Lua nothing back from this call.
+	/// Loads the flash sale store's table, so that a missing or broken table shows at once; Lua gets
+	/// nothing back from this call.
 	/// </summary>
 	public static void GetFlashSaleStoreInfo()
 	{

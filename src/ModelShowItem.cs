@@ -20,5 +20,4 @@ public class ModelShowItem
 	}
 
 	public Transform model;
-	public CameraAlignmentType alignment = CameraAlignmentType.Center;
 }

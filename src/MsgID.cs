@@ -4,7 +4,6 @@
 /// </summary>
 public enum MsgID : uint
 {
-	None = 0,
 	VerifyOppoUserInfoReqID = 1001,
 	ValidatePurchaseID = 1002,
 	WatchGameExitReqID = 1003,

@@ -1,7 +1,7 @@
 /// <summary>
 /// The game's two server connections: m_platConn to the platform server (login, purchases,
 /// platform messages) and m_gameConn to the game server (LuaHelper's game messages).
-/// Connect opens both to the server address in the game's settings.
+/// Connect opens both to the server address given (the game's settings hold it).
 /// </summary>
 public class NetworkManager
 {
@@ -10,11 +10,6 @@ public class NetworkManager
 
 	public string m_serverHost = "127.0.0.1";
 	public int m_serverPort;
-
-	public bool Connect()
-	{
-		return Connect(m_serverHost, m_serverPort);
-	}
 
 	public bool Connect(string host, int port)
 	{

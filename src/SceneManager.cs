@@ -19,11 +19,6 @@ public class SceneManager : MonoSingleton<SceneManager>
 		{
 			get { return operation != null && operation.isDone; }
 		}
-
-		public float progress
-		{
-			get { return operation == null ? 0f : operation.progress; }
-		}
 	}
 
 	/// <summary>Fired after every scene that ChangeScene or LoadSceneAsync loads, after the caller's callback.</summary>

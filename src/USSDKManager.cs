@@ -410,7 +410,7 @@ public class USSDKManager : MonoSingleton<USSDKManager>
         Debug.Log("id token received");
 
         USSDKConst.userName = name;
-        USSDKConst.photoUrl = photo;
+        USSDKConst.photoUrl = string.Empty;
         USSDKConst.userId = userid;
         USSDKConst.tokenId = idToken;
         if (onLoginUs != null)

@@ -6,16 +6,11 @@ using Xunit;
 
 public class ConfigTests
 {
-	static LuaFunction Function(LuaScriptMgr mgr, string body)
-	{
-		return (LuaFunction)mgr.DoString("return function(...) " + body + " end")[0];
-	}
-
 	[Fact]
 	public void EachConfigFindsARowByIdAndNothingForAnUnknownId()
 	{
 		LuaScriptMgr mgr = LuaTestEnv.Start();
-		LuaFunction f = Function(mgr, @"
+		LuaFunction f = LuaTestEnv.Func(mgr, @"
 			local scenes, buffs, privileges = ...
 			local badges, icons, audio = BadgeRecommendConfig.New(), PlayerIconConfig.New(), RoleAudioMsgConfig.New()
 			return {
@@ -51,7 +46,7 @@ public class ConfigTests
 	public void ScriptsWalkAndEditSceneAndAttrNameLists()
 	{
 		LuaScriptMgr mgr = LuaTestEnv.Start();
-		LuaFunction f = Function(mgr, @"
+		LuaFunction f = LuaTestEnv.Func(mgr, @"
 			local scenes, attrs = ...
 			local list, names = scenes.SceneInfos, {}
 			for i = 0, list.Count - 1 do names[#names + 1] = list:get_Item(i).name end
@@ -77,7 +72,7 @@ public class ConfigTests
 	public void RoleReadsAndSetsQualityAndGradeOfItsRoleInfo()
 	{
 		LuaScriptMgr mgr = LuaTestEnv.Start();
-		LuaFunction f = Function(mgr, @"
+		LuaFunction f = LuaTestEnv.Func(mgr, @"
 			local role = Role.New(...)
 			local quality = role:GetQuality()
 			role:SetQuality(5)

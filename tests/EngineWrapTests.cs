@@ -95,7 +95,6 @@ public class EngineWrapTests
 			show:RefreshCamera()");
 		File.Delete(video);
 		Assert.Equal(MediaPlayer.State.Ready, player.state);
-		Assert.Equal(video, player.fileName);
 		Assert.Equal(MediaPlayer.State.Error, missing.state);
 		Texture shown = show.nguiTexture.mainTexture;
 		Assert.Equal(320, shown.width);

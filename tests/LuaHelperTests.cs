@@ -7,11 +7,6 @@ using Xunit;
 
 public class LuaHelperTests
 {
-	static LuaFunction Func(LuaScriptMgr mgr, string body)
-	{
-		return (LuaFunction)mgr.DoString("return function(...) " + body + " end")[0];
-	}
-
 	[Fact]
 	public void LuaFunctionsBecomeDelegatesAndStateChangesReachLua()
 	{
@@ -145,7 +140,7 @@ public class LuaHelperTests
 		OperatingActivityConfig activity = new OperatingActivityConfig();
 		activity.privilege_type.AddRange(new uint[] { 7, 8, 7 });
 		activity.privilege_value.AddRange(new uint[] { 10, 50, 20 });
-		object[] r = Func(mgr, @"
+		object[] r = LuaTestEnv.Func(mgr, @"
 			local regular, career, activity = ...
 			LuaHelper.SetRoleGradeTags(101, {'A'})
 			local data = LuaHelper.GetRoleDataByLeagueType(101, regular)
@@ -165,12 +160,12 @@ public class LuaHelperTests
 		GameObject go = new GameObject("panel");
 		new GameObject("child").transform.SetParent(go.transform);
 		go.AddComponent<UIEventListener>();
-		LuaFunction f = Func(mgr, "local go = ... return LuaHelper.GetComponent(go, 'UIEventListener'), #LuaHelper.GetAllChild(go), LuaHelper.GetType('UITexture')");
+		LuaFunction f = LuaTestEnv.Func(mgr, "local go = ... return LuaHelper.GetComponent(go, 'UIEventListener'), #LuaHelper.GetAllChild(go), LuaHelper.GetType('UITexture')");
 		object[] r = f.Call(go);
 		Assert.Same(go.GetComponent<UIEventListener>(), r[0]);
 		Assert.Equal(new object[] { 1.0, typeof(UITexture) }, new object[] { r[1], r[2] });
 
-		Assert.Contains("no component type Nope", Assert.Throws<LuaException>(() => Func(mgr, "LuaHelper.GetComponent(..., 'Nope')").Call(go)).Message);
+		Assert.Contains("no component type Nope", Assert.Throws<LuaException>(() => LuaTestEnv.Func(mgr, "LuaHelper.GetComponent(..., 'Nope')").Call(go)).Message);
 		Assert.Contains("id:value", Assert.Throws<LuaException>(() => mgr.DoString("LuaHelper.ParseAttrTable('1:5,2')")).Message);
 		Assert.Contains("unknown config type", Assert.Throws<LuaException>(() => mgr.DoString("LuaHelper.GetConfigDataInt32('NoConfig', 'id', {1, 'x'})")).Message);
 		mgr.Destroy();

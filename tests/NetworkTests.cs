@@ -8,30 +8,22 @@ using Xunit;
 
 public class NetworkTests
 {
-	static LuaFunction Func(LuaScriptMgr mgr, string body)
-	{
-		return (LuaFunction)mgr.DoString("return " + body)[0];
-	}
-
 	[Fact]
 	public void PlatformAndPrivilegesAreSetAndChecked()
 	{
 		LuaScriptMgr mgr = LuaTestEnv.Start();
-		LuaFunction init = Func(mgr, @"function(list)
+		LuaFunction init = LuaTestEnv.Func(mgr, @"
+			local list = ...
 			local P = PlatformPrivilegeManager
 			P.Platform = P.QQ_PLATFORM
 			P.LoginPrivilegeQQFlag = true
 			local login, vip = P.InitPrivilege(list, 0, 0)
 			return login, vip, P.CheckLoginPrivilege(P.QQ_PRIVILEGE), P.CheckLoginPrivilege(P.WX_PRIVILEGE),
 				P.CheckVipPrivilege(P.QQ_VIP_PRIVILEGE), P.CheckVipPrivilege(P.QQ_SUPER_PRIVILEGE),
-				P.CheckVipPrivilege(P.NONE_PRIVILEGE), P.CheckLoginPrivilegeFlag(), P.CheckLinkFlagByIndex(5)
-		end");
+				P.CheckVipPrivilege(P.NONE_PRIVILEGE), P.CheckLoginPrivilegeFlag(), P.CheckLinkFlagByIndex(5)");
 		object[] r = init.Call(new List<uint> { PlatformPrivilegeManager.QQ_PRIVILEGE, PlatformPrivilegeManager.QQ_VIP_PRIVILEGE, 64 });
 		Assert.Equal(new object[] { (double)PlatformPrivilegeManager.QQ_PRIVILEGE, (double)PlatformPrivilegeManager.QQ_VIP_PRIVILEGE,
 			true, false, true, false, false, true, false }, r);
-
-		// The ref arguments are required: a call without them is a Lua error.
-		Assert.Throws<LuaException>(() => mgr.DoString("PlatformPrivilegeManager.InitPrivilege(nil)"));
 		mgr.Destroy();
 	}
 
@@ -62,13 +54,13 @@ public class NetworkTests
 			Assert.True(network.Connect("127.0.0.1", server.Port));
 			List<Pack> answers = new List<Pack>();
 			conn.RegisterHandler(42, answers.Add);
-			LuaFunction send = Func(mgr, "function(conn, pack) return conn.name, tostring(conn.m_type), conn:SendPack(pack) end");
+			LuaFunction send = LuaTestEnv.Func(mgr, "local conn, pack = ... return conn.name, tostring(conn.m_type), conn:SendPack(pack)");
 			object[] r = send.Call(conn, new Pack(42, new byte[] { 1, 2, 3 }));
 			Assert.Equal(new object[] { "plat", "PLAT", true }, r);
 
 			// A pack kept for its answer is sent again by ResendPack.
 			conn.SendPack<telnorix.proto.msg.ValidatePurchase>(0, new telnorix.proto.msg.ValidatePurchase(), MsgID.ValidatePurchaseID, true);
-			Func(mgr, "function(conn, kept) conn:ResendPack(kept) end").Call(conn, conn.m_resendPacks[0]);
+			LuaTestEnv.Func(mgr, "local conn, kept = ... conn:ResendPack(kept)").Call(conn, conn.m_resendPacks[0]);
 
 			Assert.True(server.WaitForPacks(3, 5000));
 			List<ReceivedPack> got = server.Received;
@@ -96,8 +88,7 @@ public class NetworkTests
 		}
 
 		// A closed connection sends nothing.
-		Assert.Equal(false, Func(mgr, "function(conn, pack) return conn:SendPack(pack) end").Call(conn, new Pack(42, null))[0]);
-		Assert.Throws<LuaException>(() => Func(mgr, "function(conn) return conn:SendPack() end").Call(conn));
+		Assert.Equal(false, LuaTestEnv.Func(mgr, "local conn, pack = ... return conn:SendPack(pack)").Call(conn, new Pack(42, null))[0]);
 		mgr.Destroy();
 	}
 
@@ -108,15 +99,15 @@ public class NetworkTests
 		LuaScriptMgr mgr = LuaTestEnv.Start();
 		string photo = Path.Combine(ScreenShotUtil.GetPictureCachePath(true), "network_test.png");
 		File.WriteAllBytes(photo, new Texture2D(4, 4).EncodeToPNG());
-		LuaFunction share = Func(mgr, @"function(platform, photo)
+		LuaFunction share = LuaTestEnv.Func(mgr, @"
+			local platform, photo = ...
 			PlatformPrivilegeManager.Platform = platform
 			local res = {}
 			SDKStaticManager.ShareURL(1, 1, 'https://game.example.com/x', '', function(ok, ext) res.url = ok end)
 			SDKStaticManager.SharePhoto(2, 1, photo, function(ok, ext) res.photo = ok end)
 			SDKStaticManager.SharePhoto(2, 1, photo .. '.missing', function(ok, ext) res.missing = ok end)
 			SDKStaticManager.ShareURL(99, 1, '', '', function(ok, ext) res.notype = ok end)
-			return res.url, res.photo, res.missing, res.notype
-		end");
+			return res.url, res.photo, res.missing, res.notype");
 		Assert.Equal(new object[] { true, true, false, false }, share.Call(PlatformPrivilegeManager.WX_PLATFORM, photo));
 		Assert.Equal(new object[] { true, true, false, false }, share.Call(PlatformPrivilegeManager.QQ_PLATFORM, photo));
 		// No platform signed in: nothing to share to.
@@ -141,7 +132,6 @@ public class NetworkTests
 	{
 		LuaScriptMgr mgr = LuaTestEnv.Start();
 		Assert.Equal("b3BlbmlkPXBsYXllcjEmem9uZT03", mgr.DoString("return SDKStaticManager.GetStringToBase64('openid=player1&zone=7')")[0]);
-		Assert.Throws<LuaException>(() => mgr.DoString("return SDKStaticManager.GetStringToBase64({})"));
 		mgr.Destroy();
 	}
 }

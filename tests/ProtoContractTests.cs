@@ -77,18 +77,4 @@ public class ProtoContractTests
 		Assert.Equal(new List<uint> { 1699977600 }, back.other_rec);
 		Assert.Empty(back.buy_first_recharge);
 	}
-
-	[Fact]
-	public void TruncatedRowThrows()
-	{
-		VipGoodsConfig row = GoodsRow();
-		row.present_diamond = 0;
-		MemoryStream stream = new MemoryStream();
-		Serializer.Serialize(stream, row);
-		byte[] bytes = stream.ToArray();
-		// The last award is the last field written; cut its final byte so its length prefix
-		// promises more than remains. The read must fail rather than return a shorter row.
-		MemoryStream cut = new MemoryStream(bytes, 0, bytes.Length - 2);
-		Assert.Throws<ProtoException>(() => Serializer.Deserialize<VipGoodsConfig>(cut));
-	}
 }

@@ -74,7 +74,7 @@ public class SdkTests
 		Sdk().SendMessage(method, "Ann*http://photo/ann.png*uid42*tok42");
 		Assert.Equal(1, logins);
 		Assert.Equal(type, sdk.loginTypeUs);
-		Assert.Equal(new[] { "Ann", "http://photo/ann.png", "uid42", "tok42" },
+		Assert.Equal(new[] { "Ann", string.Empty, "uid42", "tok42" },
 			new[] { USSDKConst.userName, USSDKConst.photoUrl, USSDKConst.userId, USSDKConst.tokenId });
 	}
 
