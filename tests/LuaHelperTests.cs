@@ -40,13 +40,8 @@ public class LuaHelperTests
 	[Fact]
 	public void MessageSentFromLuaCallsItsRegisteredHandlerWithTheAnswer()
 	{
-		LuaScriptMgr mgr = LuaTestEnv.Start();
-		GameServerStandIn server = new GameServerStandIn(0);
-		server.Start();
-		NetworkManager network = GameSystem.Instance.mNetworkManager;
-		try
+		WithServer((mgr, server, network) =>
 		{
-			Assert.True(network.Connect("127.0.0.1", server.Port));
 			mgr.DoString(@"
 				answers = {}
 				LuaHelper.RegisterPlatMsgHandler(77, function(bytes) answers[#answers + 1] = bytes end, 'Shop')
@@ -61,25 +56,14 @@ public class LuaHelperTests
 			Assert.True(server.WaitForPacks(3, 5000));
 			Assert.Equal(1.0, Pump(mgr, network, 2));
 			Assert.Contains(server.Received, p => p.Id == (uint)MsgID.WatchGameExitReqID);
-		}
-		finally
-		{
-			network.Close();
-			server.Stop();
-			mgr.Destroy();
-		}
+		});
 	}
 
 	[Fact]
 	public void FrameLoopLogsAFailingHandlerAndGoesOnWithTheNextPack()
 	{
-		LuaScriptMgr mgr = LuaTestEnv.Start();
-		GameServerStandIn server = new GameServerStandIn(0);
-		server.Start();
-		NetworkManager network = GameSystem.Instance.mNetworkManager;
-		try
+		WithServer((mgr, server, network) =>
 		{
-			Assert.True(network.Connect("127.0.0.1", server.Port));
 			mgr.DoString(@"
 				LuaHelper.RegisterPlatMsgHandler(79, function(bytes) error('bad handler') end, 'Shop')
 				LuaHelper.RegisterPlatMsgHandler(80, function(bytes) handled = bytes end, 'Shop')
@@ -88,6 +72,20 @@ public class LuaHelperTests
 			Assert.True(server.WaitForPacks(2, 5000));
 			Assert.Equal(1, ExampleHost.RunFrames(10));
 			Assert.Equal("y", mgr.DoString("return handled")[0]);
+		});
+	}
+
+	// Runs the body on a Lua state with the game's connections open to a server stand-in.
+	static void WithServer(Action<LuaScriptMgr, GameServerStandIn, NetworkManager> body)
+	{
+		LuaScriptMgr mgr = LuaTestEnv.Start();
+		GameServerStandIn server = new GameServerStandIn(0);
+		server.Start();
+		NetworkManager network = GameSystem.Instance.mNetworkManager;
+		try
+		{
+			Assert.True(network.Connect("127.0.0.1", server.Port));
+			body(mgr, server, network);
 		}
 		finally
 		{
