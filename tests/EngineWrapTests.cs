@@ -38,7 +38,6 @@ public class EngineWrapTests
 		Assert.Equal(false, r[3]);
 		Assert.Equal("callback,OnSceneLoad,court,OnSceneLoad", r[4]);
 		Assert.True(((SceneManager.AsyncOp)r[5]).isDone);
-		Assert.Equal("Court", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
 	}
 
 	[Fact]

@@ -39,7 +39,6 @@ public class LuaHelperTests
 		Assert.Same(button, mgr.DoString("return clicked")[0]);
 		Assert.Equal(new object[] { 2.0, 40.0, "80", true }, new object[] { r[2], r[3], r[4], r[5] });
 		Assert.Equal(MatchType.MT_BULLFIGHT, LuaHelper.GetOrginMatchType(telnorix.proto.msg.core.MatchType.MT_BULLFIGHT));
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -71,7 +70,6 @@ public class LuaHelperTests
 		{
 			network.Close();
 			server.Stop();
-			mgr.Destroy();
 		}
 	}
 
@@ -98,7 +96,6 @@ public class LuaHelperTests
 		{
 			network.Close();
 			server.Stop();
-			mgr.Destroy();
 		}
 	}
 
@@ -131,7 +128,6 @@ public class LuaHelperTests
 			return table.concat(seen, ','), LuaHelper.GetMyChildrenTaskTable().t1, limit.money, limit.time,
 				LuaHelper.GetRechargeLimitTableByType(4) == nil, LuaHelper.GetCode()");
 		Assert.Equal(new object[] { "t1=2,children", 2.0, 600.0, 99.0, true, "ABC" }, r);
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -155,7 +151,6 @@ public class LuaHelperTests
 			.Call(LeagueType.LT_REGULAR, LeagueType.LT_CAREER, activity);
 		Assert.Equal(new object[] { 3.0, "A", true, 4.0, 9.0, 10.0, 20.0, 0.0 }, r);
 		player.roleLeagueDatas.Clear();
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -173,6 +168,5 @@ public class LuaHelperTests
 		Assert.Contains("no component type Nope", Assert.Throws<LuaException>(() => Func(mgr, "LuaHelper.GetComponent(..., 'Nope')").Call(go)).Message);
 		Assert.Contains("id:value", Assert.Throws<LuaException>(() => mgr.DoString("LuaHelper.ParseAttrTable('1:5,2')")).Message);
 		Assert.Contains("unknown config type", Assert.Throws<LuaException>(() => mgr.DoString("LuaHelper.GetConfigDataInt32('NoConfig', 'id', {1, 'x'})")).Message);
-		mgr.Destroy();
 	}
 }

@@ -32,7 +32,6 @@ public class NetworkTests
 
 		// The ref arguments are required: a call without them is a Lua error.
 		Assert.Throws<LuaException>(() => mgr.DoString("PlatformPrivilegeManager.InitPrivilege(nil)"));
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -46,7 +45,6 @@ public class NetworkTests
 			P.SetRedDotInfoByKey('month_card')
 			return before, P.CheckRedDotInfoByKey('month_card'), P.GetRedDotInfoByKey('month_card'), P.CheckRedDotInfoByKey('other')");
 		Assert.Equal(new object[] { false, true, DateTime.Now.ToString("yyyy-MM-dd"), false }, r);
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -98,7 +96,6 @@ public class NetworkTests
 		// A closed connection sends nothing.
 		Assert.Equal(false, Func(mgr, "function(conn, pack) return conn:SendPack(pack) end").Call(conn, new Pack(42, null))[0]);
 		Assert.Throws<LuaException>(() => Func(mgr, "function(conn) return conn:SendPack() end").Call(conn));
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -121,7 +118,6 @@ public class NetworkTests
 		Assert.Equal(new object[] { true, true, false, false }, share.Call(PlatformPrivilegeManager.QQ_PLATFORM, photo));
 		// No platform signed in: nothing to share to.
 		Assert.Equal(new object[] { false, false, false, false }, share.Call(PlatformPrivilegeManager.NONE_PLATFORM, photo));
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -133,7 +129,6 @@ public class NetworkTests
 			local started = SDKStaticManager.Pay(6, function(result) answer = result end)
 			return started, answer");
 		Assert.Equal(new object[] { true, "unpaid" }, r);
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -142,6 +137,5 @@ public class NetworkTests
 		LuaScriptMgr mgr = LuaTestEnv.Start();
 		Assert.Equal("b3BlbmlkPXBsYXllcjEmem9uZT03", mgr.DoString("return SDKStaticManager.GetStringToBase64('openid=player1&zone=7')")[0]);
 		Assert.Throws<LuaException>(() => mgr.DoString("return SDKStaticManager.GetStringToBase64({})"));
-		mgr.Destroy();
 	}
 }

@@ -157,8 +157,8 @@ public class SdkTests
 
 		Sdk().SendMessage("PermissionResult", "android.permission.CAMERA,1");
 		Sdk().SendMessage("PermissionResult", "android.permission.RECORD_AUDIO,0");
-		Sdk().SendMessage("PermissionPass");
-		Sdk().SendMessage("PermissionPass");
+		Sdk().SendMessage("PermissionPass", null);
+		Sdk().SendMessage("PermissionPass", null);
 
 		Assert.Equal(new[] { "1" }, camera);
 		Assert.Equal(1, passed);
@@ -170,10 +170,10 @@ public class SdkTests
 		USSDKManager sdk = Manager();
 		sdk.needRefreshToken = false;
 		sdk.loginTypeUs = LOGIN_TYPE_US.GOOGLE;
-		Sdk().SendMessage("SDKLogout");
+		Sdk().SendMessage("SDKLogout", null);
 		Assert.False(sdk.needRefreshToken);
 		sdk.loginTypeUs = LOGIN_TYPE_US.FACEBOOK;
-		Sdk().SendMessage("SDKLogout");
+		Sdk().SendMessage("SDKLogout", null);
 		Assert.True(sdk.needRefreshToken);
 
 		sdk.SetFBAccessToken("fb-token");
@@ -186,12 +186,12 @@ public class SdkTests
 	{
 		USSDKManager sdk = Manager();
 		Sdk().SendMessage("GetFbInfo", "Cid*p*fb77*t");
-		Sdk().SendMessage("UpdateFriendsInfo");
+		Sdk().SendMessage("UpdateFriendsInfo", null);
 		Msdk.PersonInfo me = SDKFriendsManager.Instance.myPlatData;
 		Assert.Equal(new[] { "fb77", "fb77", "Cid" }, new[] { me._openId, me._facebookId, me._nickName });
 
 		sdk.loginTypeUs = LOGIN_TYPE_US.GUEST;
-		Sdk().SendMessage("UpdateFriendsInfo");
+		Sdk().SendMessage("UpdateFriendsInfo", null);
 		Assert.Equal(string.Empty, SDKFriendsManager.Instance.myPlatData._nickName);
 	}
 

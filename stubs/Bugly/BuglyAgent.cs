@@ -4,13 +4,7 @@ using System;
 
 public enum LogSeverity
 {
-	Log,
-	LogDebug,
-	LogInfo,
-	LogWarning,
-	LogAssert,
-	LogError,
-	LogException,
+	LogWarning = 3,
 }
 
 public static class BuglyAgent

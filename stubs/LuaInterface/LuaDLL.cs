@@ -8,16 +8,8 @@ namespace LuaInterface
 	/// <summary>The Lua value types, numbered as in lua.h.</summary>
 	public enum LuaTypes
 	{
-		LUA_TNONE = -1,
-		LUA_TNIL = 0,
-		LUA_TBOOLEAN = 1,
-		LUA_TLIGHTUSERDATA = 2,
-		LUA_TNUMBER = 3,
-		LUA_TSTRING = 4,
 		LUA_TTABLE = 5,
 		LUA_TFUNCTION = 6,
-		LUA_TUSERDATA = 7,
-		LUA_TTHREAD = 8,
 	}
 
 	/// <summary>A C# function that Lua calls: it reads its arguments from the stack of luaState and returns how many results it pushed.</summary>

@@ -157,15 +157,6 @@ end
 		return table;
 	}
 
-	public void Destroy()
-	{
-		lua.Close();
-		if (Instance == this)
-		{
-			Instance = null;
-		}
-	}
-
 	object[] Run(LuaStatus loaded)
 	{
 		if (loaded != LuaStatus.OK)

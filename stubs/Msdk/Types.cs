@@ -6,12 +6,8 @@ namespace Msdk
 {
 	public enum ePlatform
 	{
-		ePlatform_None = 0,
 		ePlatform_Weixin = 1,
 		ePlatform_QQ = 2,
-		ePlatform_WTLogin = 3,
-		ePlatform_QQHall = 4,
-		ePlatform_Guest = 5,
 	}
 
 	public enum eQQScene
@@ -39,8 +35,6 @@ namespace Msdk
 	public class ShareRet
 	{
 		public eFlag flag;
-		public ePlatform platform;
-		public string desc = string.Empty;
 		public string extInfo = string.Empty;
 	}
 
@@ -63,8 +57,6 @@ namespace Msdk
 	/// </summary>
 	public class RelationRet
 	{
-		public eFlag flag;
-		public string desc = string.Empty;
 		public List<PersonInfo> persons = new List<PersonInfo>();
 	}
 }

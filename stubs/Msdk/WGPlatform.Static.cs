@@ -21,7 +21,6 @@ namespace Msdk
 	public class PayRet
 	{
 		public bool paid;
-		public string desc = string.Empty;
 	}
 
 	public partial class WGPlatform
@@ -74,14 +73,14 @@ namespace Msdk
 		public bool WGSendToQQ(eQQScene scene, string title, string desc, string url, string imgUrl)
 		{
 			Console.WriteLine("[Msdk] WGSendToQQ scene={0} title={1} desc={2} url={3} imgUrl={4}", scene, title, desc, url, imgUrl);
-			NotifyShare(ePlatform.ePlatform_QQ, string.Empty);
+			NotifyShare(string.Empty);
 			return true;
 		}
 
 		public bool WGSendToQQWithPhoto(eQQScene scene, string imgFilePath)
 		{
 			Console.WriteLine("[Msdk] WGSendToQQWithPhoto scene={0} imgFilePath={1}", scene, imgFilePath);
-			NotifyShare(ePlatform.ePlatform_QQ, string.Empty);
+			NotifyShare(string.Empty);
 			return true;
 		}
 
@@ -89,7 +88,7 @@ namespace Msdk
 		{
 			Console.WriteLine("[Msdk] WGSendToWeixinWithUrl scene={0} title={1} desc={2} url={3} mediaTagName={4} imgUrl={5} messageExt={6}",
 				scene, title, desc, url, mediaTagName, imgUrl, messageExt);
-			NotifyShare(ePlatform.ePlatform_Weixin, messageExt);
+			NotifyShare(messageExt);
 			return true;
 		}
 
@@ -97,7 +96,7 @@ namespace Msdk
 		{
 			Console.WriteLine("[Msdk] WGSendToWeixinWithPhoto scene={0} mediaTagName={1} imgPath={2} messageExt={3} messageAction={4}",
 				scene, mediaTagName, imgPath, messageExt, messageAction);
-			NotifyShare(ePlatform.ePlatform_Weixin, messageExt);
+			NotifyShare(messageExt);
 			return true;
 		}
 
@@ -196,7 +195,6 @@ namespace Msdk
 			Console.WriteLine("[Msdk] WGPay openId={0} goodsId={1} count={2}: unpaid", openId, goodsId, count);
 			PayRet ret = new PayRet();
 			ret.paid = false;
-			ret.desc = "unpaid";
 			if (callback != null)
 			{
 				callback(ret);

@@ -37,7 +37,7 @@ namespace Msdk
 		{
 			Console.WriteLine("[Msdk] WGSendToQQGameFriend act={0} fopenid={1} title={2} summary={3} targetUrl={4} imgUrl={5} previewText={6} gameTag={7} msdkExtInfo={8}",
 				act, fopenid, title, summary, targetUrl, imgUrl, previewText, gameTag, msdkExtInfo);
-			NotifyShare(ePlatform.ePlatform_QQ, msdkExtInfo);
+			NotifyShare(msdkExtInfo);
 			return true;
 		}
 
@@ -45,7 +45,7 @@ namespace Msdk
 		{
 			Console.WriteLine("[Msdk] WGSendToWXGameFriend fOpenId={0} title={1} description={2} mediaId={3} messageExt={4} mediaTagName={5} msdkExtInfo={6}",
 				fOpenId, title, description, mediaId, messageExt, mediaTagName, msdkExtInfo);
-			NotifyShare(ePlatform.ePlatform_Weixin, msdkExtInfo);
+			NotifyShare(msdkExtInfo);
 			return true;
 		}
 
@@ -57,11 +57,10 @@ namespace Msdk
 			Console.WriteLine("[Msdk] WGOpenUrl {0}", url);
 		}
 
-		private void NotifyShare(ePlatform platform, string extInfo)
+		private void NotifyShare(string extInfo)
 		{
 			ShareRet ret = new ShareRet();
 			ret.flag = eFlag.eFlag_Succ;
-			ret.platform = platform;
 			ret.extInfo = extInfo;
 			if (OnShareNotify != null)
 			{

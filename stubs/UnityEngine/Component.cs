@@ -1,6 +1,5 @@
 // Stands in for the Unity engine's API: Component, Behaviour and MonoBehaviour. A component lives
 // on one GameObject; MonoBehaviour.StartCoroutine runs the routine to its end at once.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -23,41 +22,6 @@ namespace UnityEngine
 		internal void SetGameObject(GameObject go)
 		{
 			m_GameObject = go;
-		}
-
-		public T GetComponent<T>()
-		{
-			return m_GameObject.GetComponent<T>();
-		}
-
-		public Component GetComponent(Type type)
-		{
-			return m_GameObject.GetComponent(type);
-		}
-
-		public Component GetComponentInChildren(Type type)
-		{
-			return m_GameObject.GetComponentInChildren(type);
-		}
-
-		public T GetComponentInChildren<T>()
-		{
-			return m_GameObject.GetComponentInChildren<T>();
-		}
-
-		public Component[] GetComponentsInChildren(Type type)
-		{
-			return m_GameObject.GetComponentsInChildren(type);
-		}
-
-		public T[] GetComponentsInChildren<T>()
-		{
-			return m_GameObject.GetComponentsInChildren<T>();
-		}
-
-		public void SendMessage(string methodName, object value)
-		{
-			m_GameObject.SendMessage(methodName, value);
 		}
 
 		internal override void OnDestroyObject()

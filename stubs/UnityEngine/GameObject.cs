@@ -13,25 +13,12 @@ namespace UnityEngine
 		private readonly List<Component> m_Components = new List<Component>();
 		private readonly Transform m_Transform;
 
-		public GameObject() : this("New Game Object")
-		{
-		}
-
 		public GameObject(string name)
 		{
 			this.name = name;
 			s_Live.Add(this);
 			m_Transform = new Transform();
 			Attach(m_Transform);
-		}
-
-		/// <summary>Creates the object and adds the given components, each running its Awake.</summary>
-		public GameObject(string name, params Type[] components) : this(name)
-		{
-			foreach (Type t in components)
-			{
-				AddComponent(t);
-			}
 		}
 
 		internal static List<GameObject> LiveObjects
@@ -42,11 +29,6 @@ namespace UnityEngine
 		public Transform transform
 		{
 			get { return m_Transform; }
-		}
-
-		public GameObject gameObject
-		{
-			get { return this; }
 		}
 
 		public T AddComponent<T>() where T : Component
@@ -141,28 +123,12 @@ namespace UnityEngine
 			return null;
 		}
 
-		public T GetComponentInChildren<T>()
-		{
-			return (T)(object)GetComponentInChildren(typeof(T));
-		}
-
 		/// <summary>Every component of the type on this object and, depth first, its children.</summary>
 		public Component[] GetComponentsInChildren(Type type)
 		{
 			List<Component> found = new List<Component>();
 			CollectInChildren(type, found);
 			return found.ToArray();
-		}
-
-		public T[] GetComponentsInChildren<T>()
-		{
-			Component[] all = GetComponentsInChildren(typeof(T));
-			T[] result = new T[all.Length];
-			for (int i = 0; i < all.Length; i++)
-			{
-				result[i] = (T)(object)all[i];
-			}
-			return result;
 		}
 
 		private void CollectInChildren(Type type, List<Component> found)
@@ -219,11 +185,6 @@ namespace UnityEngine
 			{
 				Debug.LogError("SendMessage " + methodName + " has no receiver!");
 			}
-		}
-
-		public void SendMessage(string methodName)
-		{
-			SendMessage(methodName, null);
 		}
 
 		internal static MethodInfo FindMessage(Type type, string methodName, int parameterCount)

@@ -31,11 +31,6 @@ namespace UnityEngine
 			obj.OnDestroyObject();
 		}
 
-		public static void Destroy(Object obj, float t)
-		{
-			Destroy(obj);
-		}
-
 		/// <summary>
 		/// Keeps the object alive across scene loads. The stand-in never unloads a scene, so every
 		/// object already survives one and nothing needs recording.

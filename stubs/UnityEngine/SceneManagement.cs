@@ -1,42 +1,16 @@
 // Stands in for the Unity engine's API: UnityEngine.SceneManagement.SceneManager, the scene
-// loader. No scene content exists, so loading a scene records it as the active scene and
-// completes the operation at once.
+// loader. No scene content exists, so loading a scene loads nothing and completes the operation
+// at once.
 using System;
 
 namespace UnityEngine.SceneManagement
 {
-	public struct Scene
-	{
-		private readonly string m_Name;
-
-		internal Scene(string name)
-		{
-			m_Name = name;
-		}
-
-		public string name
-		{
-			get { return m_Name; }
-		}
-	}
-
 	public static class SceneManager
 	{
-		private static Scene s_Active;
-
-		public static Scene GetActiveScene()
-		{
-			return s_Active;
-		}
-
 		/// <summary>Loads the scene; an empty name is logged as an error, as Unity does, and loads nothing.</summary>
 		public static void LoadScene(string sceneName)
 		{
-			if (!CanLoad(sceneName))
-			{
-				return;
-			}
-			s_Active = new Scene(sceneName);
+			CanLoad(sceneName);
 		}
 
 		/// <summary>The finished load, or null (with an error logged) when the name is empty.</summary>

@@ -1,12 +1,11 @@
 // Stands in for the Unity engine's API: UnityEngine.Transform, reduced to the parent/child
-// hierarchy that the project walks (children, GetChild, childCount, parent, SetParent, Find).
+// hierarchy that the project walks (children, GetChild, childCount, parent, SetParent).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public class Transform : Component, IEnumerable
+	public class Transform : Component
 	{
 		private Transform m_Parent;
 		private readonly List<Transform> m_Children = new List<Transform>();
@@ -43,24 +42,6 @@ namespace UnityEngine
 		public Transform GetChild(int index)
 		{
 			return m_Children[index];
-		}
-
-		/// <summary>The direct child with that name, or null.</summary>
-		public Transform Find(string childName)
-		{
-			foreach (Transform child in m_Children)
-			{
-				if (child.gameObject.name == childName)
-				{
-					return child;
-				}
-			}
-			return null;
-		}
-
-		public IEnumerator GetEnumerator()
-		{
-			return new List<Transform>(m_Children).GetEnumerator();
 		}
 	}
 }

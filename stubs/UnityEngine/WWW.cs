@@ -8,13 +8,11 @@ namespace UnityEngine
 {
 	public class WWW : IDisposable
 	{
-		private readonly string m_Url;
 		private readonly byte[] m_Bytes;
 		private readonly string m_Error;
 
 		public WWW(string url)
 		{
-			m_Url = url;
 			const string scheme = "file://";
 			if (url == null || !url.StartsWith(scheme, StringComparison.OrdinalIgnoreCase))
 			{
@@ -38,11 +36,6 @@ namespace UnityEngine
 			{
 				m_Error = "Couldn't open file " + path + ": " + e.Message;
 			}
-		}
-
-		public string url
-		{
-			get { return m_Url; }
 		}
 
 		public bool isDone
