@@ -24,7 +24,6 @@ public class NetworkTests
 		object[] r = init.Call(new List<uint> { PlatformPrivilegeManager.QQ_PRIVILEGE, PlatformPrivilegeManager.QQ_VIP_PRIVILEGE, 64 });
 		Assert.Equal(new object[] { (double)PlatformPrivilegeManager.QQ_PRIVILEGE, (double)PlatformPrivilegeManager.QQ_VIP_PRIVILEGE,
 			true, false, true, false, false, true, false }, r);
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -38,7 +37,6 @@ public class NetworkTests
 			P.SetRedDotInfoByKey('month_card')
 			return before, P.CheckRedDotInfoByKey('month_card'), P.GetRedDotInfoByKey('month_card'), P.CheckRedDotInfoByKey('other')");
 		Assert.Equal(new object[] { false, true, DateTime.Now.ToString("yyyy-MM-dd"), false }, r);
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -89,7 +87,6 @@ public class NetworkTests
 
 		// A closed connection sends nothing.
 		Assert.Equal(false, LuaTestEnv.Func(mgr, "local conn, pack = ... return conn:SendPack(pack)").Call(conn, new Pack(42, null))[0]);
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -112,7 +109,6 @@ public class NetworkTests
 		Assert.Equal(new object[] { true, true, false, false }, share.Call(PlatformPrivilegeManager.QQ_PLATFORM, photo));
 		// No platform signed in: nothing to share to.
 		Assert.Equal(new object[] { false, false, false, false }, share.Call(PlatformPrivilegeManager.NONE_PLATFORM, photo));
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -124,7 +120,6 @@ public class NetworkTests
 			local started = SDKStaticManager.Pay(6, function(result) answer = result end)
 			return started, answer");
 		Assert.Equal(new object[] { true, "unpaid" }, r);
-		mgr.Destroy();
 	}
 
 	[Fact]
@@ -132,6 +127,5 @@ public class NetworkTests
 	{
 		LuaScriptMgr mgr = LuaTestEnv.Start();
 		Assert.Equal("b3BlbmlkPXBsYXllcjEmem9uZT03", mgr.DoString("return SDKStaticManager.GetStringToBase64('openid=player1&zone=7')")[0]);
-		mgr.Destroy();
 	}
 }

@@ -45,21 +45,14 @@ namespace UnityEngine
 	public class AsyncOperation : YieldInstruction
 	{
 		private bool m_IsDone;
-		private float m_Progress;
 
 		public bool isDone
 		{
 			get { return m_IsDone; }
 		}
 
-		public float progress
-		{
-			get { return m_Progress; }
-		}
-
 		internal void Complete()
 		{
-			m_Progress = 1f;
 			m_IsDone = true;
 		}
 	}
