@@ -434,8 +434,8 @@ public class PlatformPrivilegeManagerWrap
 		System.Collections.Generic.List<uint> arrPrivilegeType = (System.Collections.Generic.List<uint>)LuaScriptMgr.GetNetObject(L, 1, typeof(System.Collections.Generic.List<uint>));
 		// The two uint arguments are passed by ref. Lua has no ref parameters, so their final
 		// values are returned as extra results instead.
-		uint o = (uint)LuaScriptMgr.GetNetObject(L, 2, typeof(uint));
-		uint o1 = (uint)LuaScriptMgr.GetNetObject(L, 3, typeof(uint));
+		uint o = (uint)LuaScriptMgr.GetNumber(L, 2);
+		uint o1 = (uint)LuaScriptMgr.GetNumber(L, 3);
 		PlatformPrivilegeManager.InitPrivilege(arrPrivilegeType, ref o, ref o1);
 		// The results come back in argument order. Scripts receive them as two values, for example
 		// "a, b = InitPrivilege(list, a, b)".
