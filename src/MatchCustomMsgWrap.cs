@@ -14,7 +14,7 @@ public class MatchCustomMsgWrap
 	{
 		// Static functions reachable from Lua as MatchCustomMsg.New and
 		// MatchCustomMsg.GetClassType.
-		LuaMethod[] array = new LuaMethod[]
+		LuaMethod[] regs = new LuaMethod[]
 		{
 			new LuaMethod("New", _CreateMatchCustomMsg),
 			new LuaMethod("GetClassType", GetClassType)
@@ -37,7 +37,7 @@ public class MatchCustomMsgWrap
 			new LuaField("audio_src", get_audio_src, set_audio_src)
 		};
 		// The last argument is the base type whose members Lua falls back to, here plain object.
-		LuaScriptMgr.RegisterLib(L, "MatchCustomMsg", typeof(MatchCustomMsg), array, fields, typeof(object));
+		LuaScriptMgr.RegisterLib(L, "MatchCustomMsg", typeof(MatchCustomMsg), regs, fields, typeof(object));
 	}
 
 	/// <summary>
@@ -50,21 +50,19 @@ public class MatchCustomMsgWrap
 		// Counts every value on the stack, so a call written as MatchCustomMsg.New(x) gives 1 and
 		// fails.
 		int num = LuaDLL.lua_gettop(L);
-		int result;
 		if (num == 0)
 		{
 			MatchCustomMsg o = new MatchCustomMsg();
 			LuaScriptMgr.PushObject(L, o);
-			result = 1;
+			return 1;
 		}
 		else
 		{
 			// luaL_error raises a Lua error and does not return normally, so the result of 0 is
 			// never seen by Lua.
 			LuaDLL.luaL_error(L, "invalid arguments to method: MatchCustomMsg.New");
-			result = 0;
+			return 0;
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -80,8 +78,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_playerId(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		// A null here means slot 1 was not a wrapped MatchCustomMsg; a table gets the
 		// unknown-member message and anything else the nil-index message.
 		if (matchCustomMsg == null)
@@ -105,8 +103,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_id(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -126,8 +124,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_conds(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -149,8 +147,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_recvType(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -172,8 +170,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_menu_type(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -193,8 +191,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_alternative(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -214,8 +212,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_alternativeType(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -237,8 +235,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_desc(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -258,8 +256,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_cd(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -279,8 +277,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_pop_text(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -300,8 +298,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_action_type(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -321,8 +319,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_audio_src(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -346,8 +344,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_playerId(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -369,8 +367,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_id(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -390,8 +388,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_conds(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -413,8 +411,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_recvType(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -436,8 +434,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_menu_type(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -457,8 +455,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_alternative(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -478,8 +476,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_alternativeType(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -500,8 +498,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_desc(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -523,8 +521,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_cd(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -544,8 +542,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_pop_text(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -565,8 +563,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_action_type(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -587,8 +585,8 @@ public class MatchCustomMsgWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_audio_src(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		MatchCustomMsg matchCustomMsg = (MatchCustomMsg)o;
 		if (matchCustomMsg == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);

@@ -12,7 +12,7 @@ public class MaterialWrap
 
 	public static void Register(IntPtr L)
 	{
-		LuaMethod[] array = new LuaMethod[]
+		LuaMethod[] regs = new LuaMethod[]
 		{
 			new LuaMethod("New", _CreateMaterial),
 			new LuaMethod("GetClassType", GetClassType),
@@ -22,7 +22,7 @@ public class MaterialWrap
 		{
 			new LuaField("renderQueue", get_renderQueue, set_renderQueue)
 		};
-		LuaScriptMgr.RegisterLib(L, "UnityEngine.Material", typeof(Material), array, fields, typeof(UnityEngine.Object));
+		LuaScriptMgr.RegisterLib(L, "UnityEngine.Material", typeof(Material), regs, fields, typeof(UnityEngine.Object));
 	}
 
 	/// <summary>
@@ -45,8 +45,8 @@ public class MaterialWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_renderQueue(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		Material material = (Material)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		Material material = (Material)o;
 		// Unity's overloaded == also treats a destroyed material as null, so a destroyed material
 		// hits the error branch too.
 		if (material == null)
@@ -68,8 +68,8 @@ public class MaterialWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_renderQueue(IntPtr L)
 	{
-		object @object = LuaScriptMgr.GetLuaObject(L, 1);
-		Material material = (Material)@object;
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		Material material = (Material)o;
 		if (material == null)
 		{
 			LuaTypes luaTypes = LuaDLL.lua_type(L, 1);
@@ -97,9 +97,9 @@ public class MaterialWrap
 		LuaScriptMgr.CheckArgsCount(L, 2);
 		// The as cast turns any non-Unity operand into null, so two such operands compare as
 		// equal.
-		UnityEngine.Object @object = LuaScriptMgr.GetLuaObject(L, 1) as UnityEngine.Object;
-		UnityEngine.Object object2 = LuaScriptMgr.GetLuaObject(L, 2) as UnityEngine.Object;
-		bool o = @object == object2;
+		UnityEngine.Object obj1 = LuaScriptMgr.GetLuaObject(L, 1) as UnityEngine.Object;
+		UnityEngine.Object obj2 = LuaScriptMgr.GetLuaObject(L, 2) as UnityEngine.Object;
+		bool o = obj1 == obj2;
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}

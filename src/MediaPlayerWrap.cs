@@ -12,7 +12,7 @@ public class MediaPlayerWrap
 
 	public static void Register(IntPtr L)
 	{
-		LuaMethod[] array = new LuaMethod[]
+		LuaMethod[] regs = new LuaMethod[]
 		{
 			new LuaMethod("Load", Load),
 			new LuaMethod("New", _CreateMediaPlayer),
@@ -21,7 +21,7 @@ public class MediaPlayerWrap
 		};
 		// There are no fields, but an empty array is still passed to RegisterLib.
 		LuaField[] fields = new LuaField[0];
-		LuaScriptMgr.RegisterLib(L, "MediaPlayer", typeof(MediaPlayer), array, fields, typeof(MonoBehaviour));
+		LuaScriptMgr.RegisterLib(L, "MediaPlayer", typeof(MediaPlayer), regs, fields, typeof(MonoBehaviour));
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -60,9 +60,9 @@ public class MediaPlayerWrap
 	private static int Lua_Eq(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 2);
-		UnityEngine.Object @object = LuaScriptMgr.GetLuaObject(L, 1) as UnityEngine.Object;
-		UnityEngine.Object object2 = LuaScriptMgr.GetLuaObject(L, 2) as UnityEngine.Object;
-		bool o = @object == object2;
+		UnityEngine.Object obj1 = LuaScriptMgr.GetLuaObject(L, 1) as UnityEngine.Object;
+		UnityEngine.Object obj2 = LuaScriptMgr.GetLuaObject(L, 2) as UnityEngine.Object;
+		bool o = obj1 == obj2;
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
