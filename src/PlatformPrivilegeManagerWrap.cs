@@ -528,10 +528,10 @@ public class PlatformPrivilegeManagerWrap
 				// BeginPCall must come before the push so the bool lands after the function on the
 				// stack. PCall is told there is 1 argument, and EndPCall then restores the stack.
 				// Any value the Lua function returns is discarded.
-				int ___error_code_flag = func.BeginPCall();
+				int top = func.BeginPCall();
 				LuaScriptMgr.Push(L, param0);
-				func.PCall(___error_code_flag, 1);
-				func.EndPCall(___error_code_flag);
+				func.PCall(top, 1);
+				func.EndPCall(top);
 			};
 		}
 		PlatformPrivilegeManager.RequestDataMore(method);

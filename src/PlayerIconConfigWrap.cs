@@ -61,15 +61,15 @@ public class PlayerIconConfigWrap
 	static int get_PlayerIconDatas(IntPtr L)
 	{
 		object obj = LuaScriptMgr.GetLuaObject(L, 1);
-		PlayerIconConfig __cl_gen_to_be_invoked = (PlayerIconConfig)obj;
+		PlayerIconConfig config = (PlayerIconConfig)obj;
 		
 		// A null here means argument 1 was not a PlayerIconConfig. A plain table is reported as an
 		// unknown member, anything else as indexing nil.
-		if (__cl_gen_to_be_invoked == null)
+		if (config == null)
 		{
-			LuaTypes funcType = LuaDLL.lua_type(L, 1);
+			LuaTypes types = LuaDLL.lua_type(L, 1);
 			
-			if (funcType == LuaTypes.LUA_TTABLE)
+			if (types == LuaTypes.LUA_TTABLE)
 			{
 				LuaDLL.luaL_error(L, "unknown member name PlayerIconDatas");
 			}
@@ -80,7 +80,7 @@ public class PlayerIconConfigWrap
 		}
 		
 		// luaL_error raises a Lua error, so this line is reached only with a non-null instance.
-		LuaScriptMgr.PushObject(L, __cl_gen_to_be_invoked.PlayerIconDatas);
+		LuaScriptMgr.PushObject(L, config.PlayerIconDatas);
 		return 1;
 	}
 	
@@ -88,13 +88,13 @@ public class PlayerIconConfigWrap
 	static int set_PlayerIconDatas(IntPtr L)
 	{
 		object obj = LuaScriptMgr.GetLuaObject(L, 1);
-		PlayerIconConfig __cl_gen_to_be_invoked = (PlayerIconConfig)obj;
+		PlayerIconConfig config = (PlayerIconConfig)obj;
 		
-		if (__cl_gen_to_be_invoked == null)
+		if (config == null)
 		{
-			LuaTypes funcType = LuaDLL.lua_type(L, 1);
+			LuaTypes types = LuaDLL.lua_type(L, 1);
 			
-			if (funcType == LuaTypes.LUA_TTABLE)
+			if (types == LuaTypes.LUA_TTABLE)
 			{
 				LuaDLL.luaL_error(L, "unknown member name PlayerIconDatas");
 			}
@@ -104,7 +104,7 @@ public class PlayerIconConfigWrap
 			}
 		}
 		// The new dictionary is read from index 3, after the object and the field name.
-		__cl_gen_to_be_invoked.PlayerIconDatas = (System.Collections.Generic.Dictionary<uint, PlayerIconData>)LuaScriptMgr.GetNetObject(L, 3, typeof(System.Collections.Generic.Dictionary<uint, PlayerIconData>));
+		config.PlayerIconDatas = (System.Collections.Generic.Dictionary<uint, PlayerIconData>)LuaScriptMgr.GetNetObject(L, 3, typeof(System.Collections.Generic.Dictionary<uint, PlayerIconData>));
 		return 0;
 	}
 	
@@ -113,8 +113,8 @@ public class PlayerIconConfigWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 1);
 		// Argument 1 is the object itself, so scripts call this with colon syntax.
-		PlayerIconConfig __cl_gen_to_be_invoked = (PlayerIconConfig)LuaScriptMgr.GetNetObjectSelf(L, 1, "PlayerIconConfig");
-		LuaTable o = __cl_gen_to_be_invoked.GetPlayerIconConfig();
+		PlayerIconConfig config = (PlayerIconConfig)LuaScriptMgr.GetNetObjectSelf(L, 1, "PlayerIconConfig");
+		LuaTable o = config.GetPlayerIconConfig();
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
