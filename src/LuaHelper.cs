@@ -206,39 +206,39 @@ public static partial class LuaHelper
 		LuaScriptMgr.Instance.DoString("collectgarbage('collect')");
 	}
 
-	public static LuaTable GetConfigDataLuaTable(string typeFullName, string keyFiled, LuaTable key)
+	public static LuaTable GetConfigDataLuaTable(string typeFullName, string keyField, LuaTable key)
 	{
-		return LuaConfigMgr.GetConfigDataLuaTable(typeFullName, keyFiled, key);
+		return LuaConfigMgr.GetConfigDataLuaTable(typeFullName, keyField, key);
 	}
 
-	public static string GetConfigDataString(string typeFullName, string keyFiled, LuaTable key)
+	public static string GetConfigDataString(string typeFullName, string keyField, LuaTable key)
 	{
-		return LuaConfigMgr.GetConfigDataString(typeFullName, keyFiled, key);
+		return LuaConfigMgr.GetConfigDataString(typeFullName, keyField, key);
 	}
 
-	public static int GetConfigDataInt32(string typeFullName, string keyFiled, LuaTable key)
+	public static int GetConfigDataInt32(string typeFullName, string keyField, LuaTable key)
 	{
-		return LuaConfigMgr.GetConfigDataInt32(typeFullName, keyFiled, key);
+		return LuaConfigMgr.GetConfigDataInt32(typeFullName, keyField, key);
 	}
 
-	public static uint GetConfigDataUInt32(string typeFullName, string keyFiled, LuaTable key)
+	public static uint GetConfigDataUInt32(string typeFullName, string keyField, LuaTable key)
 	{
-		return LuaConfigMgr.GetConfigDataUInt32(typeFullName, keyFiled, key);
+		return LuaConfigMgr.GetConfigDataUInt32(typeFullName, keyField, key);
 	}
 
-	public static LuaTable GetConfigDataIEnumerable(string typeFullName, string keyFiled, LuaTable key)
+	public static LuaTable GetConfigDataIEnumerable(string typeFullName, string keyField, LuaTable key)
 	{
-		return LuaConfigMgr.GetConfigDataIEnumerable(typeFullName, keyFiled, key);
+		return LuaConfigMgr.GetConfigDataIEnumerable(typeFullName, keyField, key);
 	}
 
-	public static LuaTable GetConfigDataIList(string typeFullName, string keyFiled, LuaTable key)
+	public static LuaTable GetConfigDataIList(string typeFullName, string keyField, LuaTable key)
 	{
-		return LuaConfigMgr.GetConfigDataIList(typeFullName, keyFiled, key);
+		return LuaConfigMgr.GetConfigDataIList(typeFullName, keyField, key);
 	}
 
-	public static LuaTable GetConfigDataIDictionary(string typeFullName, string keyFiled, LuaTable key)
+	public static LuaTable GetConfigDataIDictionary(string typeFullName, string keyField, LuaTable key)
 	{
-		return LuaConfigMgr.GetConfigDataIDictionary(typeFullName, keyFiled, key);
+		return LuaConfigMgr.GetConfigDataIDictionary(typeFullName, keyField, key);
 	}
 
 	/// <summary>
@@ -622,9 +622,9 @@ public static partial class LuaHelper
 	}
 
 	// Each action has two handlers; bFunc1 says whether func becomes the first or the second.
-	public static void SetTaskHandlerAction(LuaFunction func, string a1, bool bFunc1)
+	public static void SetTaskHandlerAction(LuaFunction func, string keyStr, bool bFunc1)
 	{
-		SetAction("Task:" + a1, func, bFunc1);
+		SetAction("Task:" + keyStr, func, bFunc1);
 	}
 
 	public static void SetBindedHandlerAction(LuaFunction func, bool bFunc1)
@@ -764,15 +764,15 @@ public static partial class LuaHelper
 	/// per role-task step: the entry of the fitRoleTaskCount-th step applies (the last listed when
 	/// fewer); 0 when the activity does not grant the type.
 	/// </summary>
-	public static uint GetPrivilegeValue(OperatingActivityConfig symbols, int type, int fitRoleTaskCount)
+	public static uint GetPrivilegeValue(OperatingActivityConfig activity, int type, int fitRoleTaskCount)
 	{
 		uint value = 0;
 		int step = 0;
-		for (int i = 0; i < symbols.privilege_type.Count && i < symbols.privilege_value.Count; i++)
+		for (int i = 0; i < activity.privilege_type.Count && i < activity.privilege_value.Count; i++)
 		{
-			if (symbols.privilege_type[i] == type)
+			if (activity.privilege_type[i] == type)
 			{
-				value = symbols.privilege_value[i];
+				value = activity.privilege_value[i];
 				if (++step >= fitRoleTaskCount)
 				{
 					break;

@@ -757,10 +757,10 @@ public class LuaHelperWrap
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		// The config must be the .NET OperatingActivityConfig object itself, as obtained from C#.
 		// A Lua table is not converted into one.
-		telnorix.proto.msg.OperatingActivityConfig symbols = (telnorix.proto.msg.OperatingActivityConfig)LuaScriptMgr.GetNetObject(L, 1, typeof(telnorix.proto.msg.OperatingActivityConfig));
+		telnorix.proto.msg.OperatingActivityConfig activity = (telnorix.proto.msg.OperatingActivityConfig)LuaScriptMgr.GetNetObject(L, 1, typeof(telnorix.proto.msg.OperatingActivityConfig));
 		int type = (int)LuaScriptMgr.GetNumber(L, 2);
 		int fitRoleTaskCount = (int)LuaScriptMgr.GetNumber(L, 3);
-		uint o = LuaHelper.GetPrivilegeValue(symbols, type, fitRoleTaskCount);
+		uint o = LuaHelper.GetPrivilegeValue(activity, type, fitRoleTaskCount);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1020,12 +1020,12 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		string typeFullName = LuaScriptMgr.GetLuaString(L, 1);
-		string keyFiled = LuaScriptMgr.GetLuaString(L, 2);
+		string keyField = LuaScriptMgr.GetLuaString(L, 2);
 		// All GetConfigData* wrappers share one shape: a config type's full name, the name of its
 		// key field, and a Lua table holding the key value or values. Each variant differs only in
 		// the C# type of the result and in how that result is pushed back.
 		LuaTable key = LuaScriptMgr.GetLuaTable(L, 3);
-		LuaTable o = LuaHelper.GetConfigDataLuaTable(typeFullName, keyFiled, key);
+		LuaTable o = LuaHelper.GetConfigDataLuaTable(typeFullName, keyField, key);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1035,9 +1035,9 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		string typeFullName = LuaScriptMgr.GetLuaString(L, 1);
-		string keyFiled = LuaScriptMgr.GetLuaString(L, 2);
+		string keyField = LuaScriptMgr.GetLuaString(L, 2);
 		LuaTable key = LuaScriptMgr.GetLuaTable(L, 3);
-		string o = LuaHelper.GetConfigDataString(typeFullName, keyFiled, key);
+		string o = LuaHelper.GetConfigDataString(typeFullName, keyField, key);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1047,9 +1047,9 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		string typeFullName = LuaScriptMgr.GetLuaString(L, 1);
-		string keyFiled = LuaScriptMgr.GetLuaString(L, 2);
+		string keyField = LuaScriptMgr.GetLuaString(L, 2);
 		LuaTable key = LuaScriptMgr.GetLuaTable(L, 3);
-		int o = LuaHelper.GetConfigDataInt32(typeFullName, keyFiled, key);
+		int o = LuaHelper.GetConfigDataInt32(typeFullName, keyField, key);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1059,9 +1059,9 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		string typeFullName = LuaScriptMgr.GetLuaString(L, 1);
-		string keyFiled = LuaScriptMgr.GetLuaString(L, 2);
+		string keyField = LuaScriptMgr.GetLuaString(L, 2);
 		LuaTable key = LuaScriptMgr.GetLuaTable(L, 3);
-		uint o = LuaHelper.GetConfigDataUInt32(typeFullName, keyFiled, key);
+		uint o = LuaHelper.GetConfigDataUInt32(typeFullName, keyField, key);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1071,9 +1071,9 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		string typeFullName = LuaScriptMgr.GetLuaString(L, 1);
-		string keyFiled = LuaScriptMgr.GetLuaString(L, 2);
+		string keyField = LuaScriptMgr.GetLuaString(L, 2);
 		LuaTable key = LuaScriptMgr.GetLuaTable(L, 3);
-		LuaTable o = LuaHelper.GetConfigDataIEnumerable(typeFullName, keyFiled, key);
+		LuaTable o = LuaHelper.GetConfigDataIEnumerable(typeFullName, keyField, key);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1083,9 +1083,9 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		string typeFullName = LuaScriptMgr.GetLuaString(L, 1);
-		string keyFiled = LuaScriptMgr.GetLuaString(L, 2);
+		string keyField = LuaScriptMgr.GetLuaString(L, 2);
 		LuaTable key = LuaScriptMgr.GetLuaTable(L, 3);
-		LuaTable o = LuaHelper.GetConfigDataIList(typeFullName, keyFiled, key);
+		LuaTable o = LuaHelper.GetConfigDataIList(typeFullName, keyField, key);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1095,9 +1095,9 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		string typeFullName = LuaScriptMgr.GetLuaString(L, 1);
-		string keyFiled = LuaScriptMgr.GetLuaString(L, 2);
+		string keyField = LuaScriptMgr.GetLuaString(L, 2);
 		LuaTable key = LuaScriptMgr.GetLuaTable(L, 3);
-		LuaTable o = LuaHelper.GetConfigDataIDictionary(typeFullName, keyFiled, key);
+		LuaTable o = LuaHelper.GetConfigDataIDictionary(typeFullName, keyField, key);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}

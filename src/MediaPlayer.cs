@@ -21,12 +21,12 @@ public class MediaPlayer : MonoBehaviour
 	}
 
 	/// <summary>Opens the video file at the path; a missing file leaves the player in Error.</summary>
-	public void Load(string luaString)
+	public void Load(string path)
 	{
-		if (string.IsNullOrEmpty(luaString) || !File.Exists(luaString))
+		if (string.IsNullOrEmpty(path) || !File.Exists(path))
 		{
 			m_State = State.Error;
-			Debug.LogError("MediaPlayer: cannot open " + luaString);
+			Debug.LogError("MediaPlayer: cannot open " + path);
 			return;
 		}
 		m_State = State.Ready;

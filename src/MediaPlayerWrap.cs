@@ -48,8 +48,8 @@ public class MediaPlayerWrap
 		// GetUnityObjectSelf fetches the component at slot 1, labelled "MediaPlayer" for error
 		// messages.
 		MediaPlayer mediaPlayer = (MediaPlayer)LuaScriptMgr.GetUnityObjectSelf(L, 1, "MediaPlayer");
-		string luaString = LuaScriptMgr.GetLuaString(L, 2);
-		mediaPlayer.Load(luaString);
+		string path = LuaScriptMgr.GetLuaString(L, 2);
+		mediaPlayer.Load(path);
 		return 0;
 	}
 

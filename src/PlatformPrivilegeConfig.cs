@@ -51,20 +51,20 @@ public class PlatformPrivilegeConfig : ConfigBase
 	/// <summary>
 	/// The privilege with this ID, or null if there is none.
 	/// </summary>
-	public PlatformPrivilegeData GetPlatformPrivilegeDataByID(uint iD)
+	public PlatformPrivilegeData GetPlatformPrivilegeDataByID(uint id)
 	{
 		PlatformPrivilegeData data;
-		privileges.TryGetValue(iD, out data);
+		privileges.TryGetValue(id, out data);
 		return data;
 	}
 
 	/// <summary>
 	/// The link with this ID, or null if there is none.
 	/// </summary>
-	public PlatformLinkData GetPlatformLinkDataByID(uint iD)
+	public PlatformLinkData GetPlatformLinkDataByID(uint id)
 	{
 		PlatformLinkData data;
-		links.TryGetValue(iD, out data);
+		links.TryGetValue(id, out data);
 		return data;
 	}
 }

@@ -54,8 +54,8 @@ public class PlatformPrivilegeConfigWrap
 		PlatformPrivilegeConfig platformPrivilegeConfig = (PlatformPrivilegeConfig)LuaScriptMgr.GetNetObjectSelf(L, 1, "PlatformPrivilegeConfig");
 		// The ID is cast to uint without a range check; a fractional ID such as 2.9 looks up entry
 		// 2.
-		uint iD = (uint)LuaScriptMgr.GetNumber(L, 2);
-		PlatformPrivilegeData platformPrivilegeDataByID = platformPrivilegeConfig.GetPlatformPrivilegeDataByID(iD);
+		uint id = (uint)LuaScriptMgr.GetNumber(L, 2);
+		PlatformPrivilegeData platformPrivilegeDataByID = platformPrivilegeConfig.GetPlatformPrivilegeDataByID(id);
 		// Whatever the lookup returns is pushed as it is, so if no entry matches the ID, the
 		// script receives that result and must check for it.
 		LuaScriptMgr.PushObject(L, platformPrivilegeDataByID);
@@ -67,8 +67,8 @@ public class PlatformPrivilegeConfigWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 2);
 		PlatformPrivilegeConfig platformPrivilegeConfig = (PlatformPrivilegeConfig)LuaScriptMgr.GetNetObjectSelf(L, 1, "PlatformPrivilegeConfig");
-		uint iD = (uint)LuaScriptMgr.GetNumber(L, 2);
-		PlatformLinkData platformLinkDataByID = platformPrivilegeConfig.GetPlatformLinkDataByID(iD);
+		uint id = (uint)LuaScriptMgr.GetNumber(L, 2);
+		PlatformLinkData platformLinkDataByID = platformPrivilegeConfig.GetPlatformLinkDataByID(id);
 		LuaScriptMgr.PushObject(L, platformLinkDataByID);
 		return 1;
 	}
