@@ -22,7 +22,7 @@ public static class LuaBinder
 
     /// <summary>
     /// Registers the binding for one type name with the Lua state L, at most once per process. The
-    /// caller passes the name without the "Wrap" suffix, for example "UILabel". A null name does
+    /// caller passes the name without the "Wrap" suffix, for example "Role". A null name does
     /// nothing, so calling Bind(L) alone registers nothing.
     /// </summary>
     public static void Bind(IntPtr L, string type = null)
@@ -37,10 +37,10 @@ public static class LuaBinder
         // early. Because wrapList is public, removing a name from it lets that type be registered
         // again.
         wrapList.Add(type);
-        // Map keys carry the suffix, so "UILabel" becomes "UILabelWrap" and maps to 487. An empty
+        // Map keys carry the suffix, so "Role" becomes "RoleWrap" and maps to 388. An empty
         // string becomes "Wrap", which is not a key, so nothing is registered for it.
         type += "Wrap";
-        // Filling the map lazily keeps the cost of about 540 entries out of startup until a
+        // Filling the map lazily keeps the cost of the entries out of startup until a
         // binding is first needed.
         if (typeMap == null)
         {
@@ -154,8 +154,6 @@ public static class LuaBinder
                 case 398: SDKStaticManagerWrap.Register(L); break;
                 case 463: TweenNumberWrap.Register(L); break;
                 case 526: VoteActivityWrap.Register(L); break;
-                // Entries 529 to 537 sit after the alphabetical run. New bindings take the next
-                // free number, here 538, in both the map and this switch.
             }
         }
     }

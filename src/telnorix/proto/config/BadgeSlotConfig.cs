@@ -34,7 +34,7 @@ namespace telnorix.proto.config
 		}
 		private global::telnorix.proto.config.DataConstruction _unlock_consume = null;
 		/// <summary>
-		/// The only message-typed field in these tables. It stays null when the row omits it, so
+		/// A nested DataConstruction message. It stays null when the row omits it, so
 		/// readers must check it before use.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="unlock_consume", DataFormat = global::ProtoBuf.DataFormat.Default)]
